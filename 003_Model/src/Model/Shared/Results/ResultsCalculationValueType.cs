@@ -1,0 +1,8 @@
+namespace DynamoSimInterfaces.Model.Results
+{
+    enum ResultValueType
+    {
+        Min,
+        Max
+    }
+}

@@ -1,0 +1,7 @@
+namespace RobotOM {
+    public enum IRobotFootfallAnalysisNodeSelectionType {
+        I_FANST_ALL_NODES = 1,
+        I_FANST_SELECTED_NODES = 2,
+        I_FANST_NODES_BELONGING_TO_SELECTED_PANELS = 3
+    }
+}

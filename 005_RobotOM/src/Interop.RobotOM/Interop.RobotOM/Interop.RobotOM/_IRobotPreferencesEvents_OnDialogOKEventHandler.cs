@@ -1,0 +1,6 @@
+using System.Runtime.InteropServices;
+
+namespace RobotOM {
+    [ComVisible(false)]
+    public delegate void _IRobotPreferencesEvents_OnDialogOKEventHandler();
+}

@@ -1,0 +1,20 @@
+namespace RobotOM
+{
+	public enum IRJointComponentType
+	{
+		I_JCMT_BEAM_MAIN = 0,
+		I_JCMT_BEAM_ANGLES = 1,
+		I_JCMT_BEAM_SEATS = 2,
+		I_JCMT_KNEE = 3,
+		I_JCMT_TUBE_FLANGE = 4,
+		I_JCMT_TUBE_DIAGONALS = 5,
+		I_JCMT_GUSSET = 6,
+		I_JCMT_COLUMN_C = 7,
+		I_JCMT_COLUMN_B_MAIN = 8,
+		I_JCMT_COLUMN_B_WEDGE = 9,
+		I_JCMT_COLUMN_B_ANGLE = 10,
+		I_JCMT_BEAM_SEATS_T = 11,
+		I_JCMT_SPLICE = 12,
+		I_JCMT_TIE = 13
+	}
+}

@@ -1,0 +1,22 @@
+namespace RobotOM
+{
+	public enum IRJointConnectionType
+	{
+		I_JCT_KNEE_BOLTED = 0,
+		I_JCT_KNEE_WELDED = 1,
+		I_JCT_ANGLE = 2,
+		I_JCT_TRNS = 3,
+		I_JCT_COL_PINNED = 5,
+		I_JCT_COL_FIXED = 6,
+		I_JCT_COL_CONCR = 7,
+		I_JCT_TUBE = 8,
+		I_JCT_UNKNOWN = (-1),
+		I_JCT_GUSSET_SIMPLE = 9,
+		I_JCT_GUSSET_CROSS = 10,
+		I_JCT_GUSSET_FLANGE = 11,
+		I_JCT_BEAM_GIRDER = 12,
+		I_JCT_BEAM_COLUMN = 13,
+		I_JCT_SPLICE = 14,
+		I_JCT_TIE = 15
+	}
+}

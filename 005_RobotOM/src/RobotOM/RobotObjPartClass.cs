@@ -1,0 +1,24 @@
+namespace RobotOM {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImportAttribute()]
+    [GuidAttribute("FDA31DC3-8F88-11D4-B864-0050DA76755E")]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    public class RobotObjPartClass : IRobotObjPart2, RobotObjPart {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(0x60020002)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern RobotGeoObject GetGeometry();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(0x60030002)]
+        public virtual extern double CalcArea();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(0x60030003)]
+        public virtual extern double CalcVol();
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Threading;
+
+namespace DynamoSimulation.Util.Logger
+{
+    public class LogPresenter
+    {
+        #region Methods
+
+        public static void ShowLogs()
+        {
+            Dispatcher.CurrentDispatcher.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    var logger = DynamoSimulation.Util.Logger.Logger.Instance;
+                    if (logger.HasLogs())
+                    {
+                        var Logger = new DynamoSimUtils.Logger.LoggerView();
+                        Logger.Show();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }));
+        }
+        #endregion
+    }
+}
