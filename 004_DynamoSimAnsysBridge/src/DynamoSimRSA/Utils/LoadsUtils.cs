@@ -85,10 +85,10 @@ namespace DynamoSimRSASync.Utils
         private bool CreateSelfWeight(ISelfWeightLoad item, Log log) => CreateSelfWeight(item.ILoadCase.Id, item.FZ, log, item);
         private bool CreateSelfWeight(int analyticalCaseId, double coefficient, Log log, ISelfWeightLoad selfWeightLoad = null)
         {
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = "";
-            log.Category = Log.LogCategory.Creation;
-            log.ElementType = Log.LogElementType.SelfWeightLoad;
+            log.Category = Log.LogCategory.Add;
+            log.ElementType = Log.LogElementType.SelfWeight;
             log.ElementIds = new List<int>() { selfWeightLoad == null ? -1 : selfWeightLoad.Id };
             if (selfWeightLoad != null)
             {
@@ -117,7 +117,7 @@ namespace DynamoSimRSASync.Utils
             }
             else
             {
-                log.Category = Log.LogCategory.Modification;
+                log.Category = Log.LogCategory.Modify;
                 RobotLoadRecord tLoadRecord = null;
                 for (int i = smplCase.Records.Count, j = 1; j <= i; ++j)
                 {
@@ -139,8 +139,8 @@ namespace DynamoSimRSASync.Utils
         }
         internal bool CreateSimpleCase(ILoadCase item, Log log)
         {
-            log.Type = Log.LogType.Information;
-            log.Category = Log.LogCategory.Creation;
+            log.Type = Log.LogType.Info;
+            log.Category = Log.LogCategory.Add;
             log.ElementType = Log.LogElementType.LoadCase;
             log.ElementIds = new List<int>() { item.Id };
             if (RSACases.Exist(item.Id) == 0)
@@ -161,10 +161,10 @@ namespace DynamoSimRSASync.Utils
         }
         internal bool CreatePointLoad(INodalLoad pointLoad, Log log)
         {
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = "";
-            log.Category = Log.LogCategory.Creation;
-            log.ElementType = Log.LogElementType.PointLoad;
+            log.Category = Log.LogCategory.Add;
+            log.ElementType = Log.LogElementType.NodalLoad;
             log.ElementIds = new List<int>() { pointLoad.Id };
             var rsaLoad = CreateRSALoadRecordByCaseIdAndRecordType(pointLoad.ILoadCase.Id, IRobotLoadRecordType.I_LRT_NODE_FORCE);
             if (rsaLoad == null)
@@ -187,10 +187,10 @@ namespace DynamoSimRSASync.Utils
         }
         internal bool CreatePlanarLoad(IUniformSurfaceLoad planarLoad, Log log)
         {
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = "";
-            log.Category = Log.LogCategory.Creation;
-            log.ElementType = Log.LogElementType.PlanarLoad;
+            log.Category = Log.LogCategory.Add;
+            log.ElementType = Log.LogElementType.SurfaceLoad;
             log.ElementIds = new List<int>() { planarLoad.Id };
             var rsaLoad = CreateRSALoadRecordByCaseIdAndRecordType(planarLoad.ILoadCase.Id, IRobotLoadRecordType.I_LRT_UNIFORM);
             if (rsaLoad == null)
@@ -228,9 +228,9 @@ namespace DynamoSimRSASync.Utils
         }
         internal bool CreateUniformLoad(IUniformMemberLoad uniformLoad, Log log)
         {
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = "";
-            log.Category = Log.LogCategory.Creation;
+            log.Category = Log.LogCategory.Add;
             log.ElementType = Log.LogElementType.UniformLoad;
             log.ElementIds = new List<int>() { uniformLoad.Id };
             var rsaLoad = CreateRSALoadRecordByCaseIdAndRecordType(uniformLoad.ILoadCase.Id, IRobotLoadRecordType.I_LRT_BAR_UNIFORM);
@@ -278,9 +278,9 @@ namespace DynamoSimRSASync.Utils
                 tRsaCase.Name = loadCase.CaseName;
                 return true;
             }
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = Resources.Error_loadCase_modify;
-            log.Category = Log.LogCategory.Modification;
+            log.Category = Log.LogCategory.Modify;
             log.ElementType = Log.LogElementType.SimpleCase;
             log.ElementIds = new List<int>() { loadCase.Id };
             return false;
@@ -305,10 +305,10 @@ namespace DynamoSimRSASync.Utils
                 }
                 return true;
             }
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = Resources.Error_load_modify;
-            log.Category = Log.LogCategory.Modification;
-            log.ElementType = Log.LogElementType.PointLoad;
+            log.Category = Log.LogCategory.Modify;
+            log.ElementType = Log.LogElementType.NodalLoad;
             log.ElementIds = new List<int>() { pointLoad.Id };
             return false;
         }
@@ -346,9 +346,9 @@ namespace DynamoSimRSASync.Utils
                 }
                 return true;
             }
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = Resources.Error_load_modify;
-            log.Category = Log.LogCategory.Modification;
+            log.Category = Log.LogCategory.Modify;
             log.ElementType = Log.LogElementType.UniformLoad;
             log.ElementIds = new List<int>() { uniformLoad.Id };
             return false;
@@ -387,10 +387,10 @@ namespace DynamoSimRSASync.Utils
                 }
                 return true;
             }
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = Resources.Error_load_modify;
-            log.Category = Log.LogCategory.Modification;
-            log.ElementType = Log.LogElementType.PlanarLoad;
+            log.Category = Log.LogCategory.Modify;
+            log.ElementType = Log.LogElementType.SurfaceLoad;
             log.ElementIds = new List<int>() { planarLoad.Id };
             return false;
         }
@@ -404,10 +404,10 @@ namespace DynamoSimRSASync.Utils
                 loadRecord.SetValue(15, 1);
                 return true;
             }
-            log.Type = Log.LogType.Information;
+            log.Type = Log.LogType.Info;
             log.Text = Resources.Error_load_modify;
-            log.Category = Log.LogCategory.Modification;
-            log.ElementType = Log.LogElementType.SelfWeightLoad;
+            log.Category = Log.LogCategory.Modify;
+            log.ElementType = Log.LogElementType.SelfWeight;
             log.ElementIds = new List<int>() { selfWeightLoad.Id };
             return false;
         }
@@ -468,11 +468,11 @@ namespace DynamoSimRSASync.Utils
             if (!CanSync)
                 return false;
             bool isError = false;
-            Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.Something);
-            log.Type = Log.LogType.Information;
+            Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.Any);
+            log.Type = Log.LogType.Info;
             log.Text = "";
             log.Category = Log.LogCategory.Synchronisation;
-            log.ElementType = Log.LogElementType.Analyse;
+            log.ElementType = Log.LogElementType.Analytical;
             try
             {
                 foreach (var item in ElementsToRemove.OfType<IBaseLoadRecord>().OrderByDescending(item => item.Id))

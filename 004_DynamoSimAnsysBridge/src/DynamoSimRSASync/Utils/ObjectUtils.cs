@@ -178,7 +178,7 @@ namespace DynamoSimRSASync.Utils
 			try
 			{
 				#region Remove
-				log.Category = Log.LogCategory.Remove;
+				log.Category = Log.LogCategory.Delete;
 				log.Type = Log.LogType.Warning;
 
 				// Panels
@@ -216,7 +216,7 @@ namespace DynamoSimRSASync.Utils
 				// Validate bars
 				if (barsToRemove.Count != barSelection.Count)
 				{
-					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Line;
+					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Bar;
 					foreach (var id in barsToRemove)
 					{
 						if (this.RSABars.Exist(id) == 0)
@@ -269,7 +269,7 @@ namespace DynamoSimRSASync.Utils
 							log.ElementIds.Add(bar.Id);
 					}
 
-					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Line;
+					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Bar;
 					log.Text = Resources.Error0031 + " " + Resources.Error0033;
 					Logger.Instance.AddLog(log.Clone() as Log);
 					log.ElementIds.Clear();
@@ -289,7 +289,7 @@ namespace DynamoSimRSASync.Utils
 							log.ElementIds.Add(node.Id);
 					}
 
-					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Point;
+					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Node;
 					log.Text = Resources.Error0031 + " " + Resources.Error0035;
 					Logger.Instance.AddLog(log.Clone() as Log);
 					log.ElementIds.Clear();
@@ -360,7 +360,7 @@ namespace DynamoSimRSASync.Utils
 				// Validate modified Nodes
 				if (log.ElementIds.Count > 0)
 				{
-					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Point;
+					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Node;
 					log.Text = Resources.Error0032 + " " + Resources.Error0027;
 					Logger.Instance.AddLog(log.Clone() as Log);
 					log.ElementIds.Clear();
@@ -385,7 +385,7 @@ namespace DynamoSimRSASync.Utils
 				// Validate modified Bars
 				if (log.ElementIds.Count > 0)
 				{
-					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Line;
+					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Bar;
 					log.Text = Resources.Error0032 + " " + Resources.Error0028;
 					Logger.Instance.AddLog(log.Clone() as Log);
 					log.ElementIds.Clear();
@@ -448,8 +448,8 @@ namespace DynamoSimRSASync.Utils
 				// Validate nodes
 				if (nodesToRemove.Count != nodeSelection.Count)
 				{
-					log.Category = Log.LogCategory.Remove;
-					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Point;
+					log.Category = Log.LogCategory.Delete;
+					log.ElementType = DynamoSimulation.Util.Logger.Log.LogElementType.Node;
 					log.Type = Log.LogType.Warning;
 					foreach (var id in nodesToRemove)
 					{

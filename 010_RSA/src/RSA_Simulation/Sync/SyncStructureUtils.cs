@@ -163,9 +163,9 @@ namespace DynamoSimulation.Util {
             catch (Exception ex) {
 
                 Log log = new Log();
-                log.Type = Log.LogType.ERROR;
-                log.Category = Log.LogCategory.MODEL_WRITING;
-                log.ElementType = Log.LogElementType.STRUCTURE;
+                log.Type = Log.LogType.Error;
+                log.Category = Log.LogCategory.Model;
+                log.ElementType = Log.LogElementType.Structure;
                 log.Text = string.Format(Resources.ErrorUnknown, ex.Message, nameof(SyncModel) + "()");
                 Logger.Logger.Instance.AddLog(log);
                 toReturn = false;
@@ -244,9 +244,9 @@ namespace DynamoSimulation.Util {
             catch (Exception ex) {
 
                 Log log = new Log();
-                log.Type = Log.LogType.ERROR;
-                log.Category = Log.LogCategory.LOADS_WRITING;
-                log.ElementType = Log.LogElementType.STRUCTURE;
+                log.Type = Log.LogType.Error;
+                log.Category = Log.LogCategory.Loads;
+                log.ElementType = Log.LogElementType.Structure;
                 log.Text = string.Format(Resources.ErrorUnknown, ex.Message, nameof(SyncLoads) + "()");
                 Logger.Logger.Instance.AddLog(log);
                 toReturn = false;
@@ -277,9 +277,9 @@ namespace DynamoSimulation.Util {
             }
             catch (Exception ex) {
                 Log log = new Log();
-                log.Type = Log.LogType.ERROR;
-                log.Category = Log.LogCategory.LABEL_WRITING;
-                log.ElementType = Log.LogElementType.ANALYTICAL_ELEMENT;
+                log.Type = Log.LogType.Error;
+                log.Category = Log.LogCategory.SetAttribute;
+                log.ElementType = Log.LogElementType.Analytical;
                 log.Text = string.Format(Resources.ErrorUnknown, ex.Message, nameof(SyncLabels) + "()");
                 Logger.Logger.Instance.AddLog(log);
                 toReturn = false;

@@ -168,7 +168,23 @@ namespace DynamoSimulation.Util.Logger
             /// <summary>
             /// Loads
             /// </summary>
-            Loads
+            Loads,
+            /// <summary>
+            /// Synchronisation with the analysis application
+            /// </summary>
+            Synchronisation,
+            /// <summary>
+            /// Snap of elements to existing ones
+            /// </summary>
+            Snap,
+            /// <summary>
+            /// Simulation
+            /// </summary>
+            Simulation,
+            /// <summary>
+            /// Analytics
+            /// </summary>
+            Analytics
         }
 
         /// <summary>
@@ -223,7 +239,19 @@ namespace DynamoSimulation.Util.Logger
             /// <summary>
             /// Attribute
             /// </summary>
-            Attribute
+            Attribute,
+            /// <summary>
+            /// No element
+            /// </summary>
+            None,
+            /// <summary>
+            /// Structure
+            /// </summary>
+            Structure,
+            /// <summary>
+            /// Analytical element
+            /// </summary>
+            Analytical
         }
     }
 }

@@ -35,7 +35,7 @@ namespace DynamoSimulation.RSA
             {
                 Type = Log.LogType.Error,
                 ElementType = Log.LogElementType.Analytical,
-                Category = Log.LogCategory.Calculation,
+                Category = Log.LogCategory.Calculate,
             };
 
             if (elements == null || elements.Count < 1)
@@ -144,7 +144,7 @@ namespace DynamoSimulation.RSA
                 }
                 catch (Exception e)
                 {
-                    Logger.Instance.AddLog(Log.LogType.Error, Log.LogCategory.Calculation, Log.LogElementType.Analytical, "Calculation", -1, e.Message);
+                    Logger.Instance.AddLog(Log.LogType.Error, Log.LogCategory.Calculate, Log.LogElementType.Analytical, "Calculation", -1, e.Message);
                 }
             }
 

@@ -94,10 +94,10 @@ namespace DynamoSimRSASync.Utils
 
     internal bool SetLabelInRSA(int id, int labelType, string name)
     {
-      Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.none, "", null, "");
-      log.Type = Log.LogType.error;
+      Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.None, "", null, "");
+      log.Type = Log.LogType.Error;
       log.Text = "";
-      log.Category = Log.LogCategory.sync;
+      log.Category = Log.LogCategory.Synchronisation;
       log.ElementIds = new List<int>() { id };
 
       ElementType elementType = LabelTypeToElementType(labelType);
@@ -107,15 +107,15 @@ namespace DynamoSimRSASync.Utils
         {
           case ElementType.Node:
             log.Text = string.Format(Properties.Resources.Error0037, name);
-            log.ElementType = Log.LogElementType.node;
+            log.ElementType = Log.LogElementType.Node;
             break;
           case ElementType.Bar:
             log.Text = string.Format(Properties.Resources.Error0038, name);
-            log.ElementType = Log.LogElementType.bar;
+            log.ElementType = Log.LogElementType.Bar;
             break;
           case ElementType.Panel:
             log.Text = string.Format(Properties.Resources.Error0039, name);
-            log.ElementType = Log.LogElementType.panel;
+            log.ElementType = Log.LogElementType.Panel;
             break;
           default:
             log.Text = Properties.Resources.ErrorInvalidElementType;
@@ -129,7 +129,7 @@ namespace DynamoSimRSASync.Utils
           case ElementType.Bar:
             if (RSABars.Exist(id) == (int)RobotExistsError.I_EE_FALSE)
             {
-              log.ElementType = Log.LogElementType.bar;
+              log.ElementType = Log.LogElementType.Bar;
               log.Text = Properties.Resources.Error0041;
             }
             else
@@ -142,7 +142,7 @@ namespace DynamoSimRSASync.Utils
           case ElementType.Node:
             if (RSANodes.Exist(id) == (int)RobotExistsError.I_EE_FALSE)
             {
-              log.ElementType = Log.LogElementType.node;
+              log.ElementType = Log.LogElementType.Node;
               log.Text = Properties.Resources.Error0040;
             }
             else
@@ -166,7 +166,7 @@ namespace DynamoSimRSASync.Utils
           case ElementType.Panel:
             if (RSAObjects.Exist(id) == (int)RobotExistsError.I_EE_FALSE)
             {
-              log.ElementType = Log.LogElementType.panel;
+              log.ElementType = Log.LogElementType.Panel;
               log.Text = Properties.Resources.Error0042;
             }
             else
@@ -207,9 +207,9 @@ namespace DynamoSimRSASync.Utils
 
     internal bool SetLabelsInRSA(List<int> ids, int labelType, string name)
     {
-      Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.none, "", null, "");
-      log.Type = Log.LogType.error;
-      log.Category = Log.LogCategory.sync;
+      Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.None, "", null, "");
+      log.Type = Log.LogType.Error;
+      log.Category = Log.LogCategory.Synchronisation;
 
       ElementType elementType = LabelTypeToElementType(labelType);
       if (!IsAttributesNameAvailableForThisType(name, labelType))
@@ -217,15 +217,15 @@ namespace DynamoSimRSASync.Utils
         switch (elementType)
         {
           case ElementType.Node:
-            log.ElementType = Log.LogElementType.node;
+            log.ElementType = Log.LogElementType.Node;
             log.Text = string.Format(Properties.Resources.Error0037, name);
             break;
           case ElementType.Bar:
-            log.ElementType = Log.LogElementType.bar;
+            log.ElementType = Log.LogElementType.Bar;
             log.Text = string.Format(Properties.Resources.Error0038, name);
             break;
           case ElementType.Panel:
-            log.ElementType = Log.LogElementType.panel;
+            log.ElementType = Log.LogElementType.Panel;
             log.Text = string.Format(Properties.Resources.Error0039, name);
             break;
           default:
@@ -243,7 +243,7 @@ namespace DynamoSimRSASync.Utils
             RobotSelection barsSelection = Helpers.SetBarsSelection(ids);
             if (barsSelection.Count != ids.Count)
             {
-              log.ElementType = Log.LogElementType.bar;
+              log.ElementType = Log.LogElementType.Bar;
               foreach (var id in ids)
               {
                 if (RSABars.Exist(id) == (int)RobotExistsError.I_EE_FALSE)
@@ -258,7 +258,7 @@ namespace DynamoSimRSASync.Utils
             RobotSelection nodesSelection = Helpers.SetNodesSelection(ids);
             if (nodesSelection.Count != ids.Count)
             {
-              log.ElementType = Log.LogElementType.node;
+              log.ElementType = Log.LogElementType.Node;
               foreach (var id in ids)
               {
                 if (RSANodes.Exist(id) == (int)RobotExistsError.I_EE_FALSE)
@@ -273,7 +273,7 @@ namespace DynamoSimRSASync.Utils
             RobotSelection objectsSelection = Helpers.SetObjectsSelection(ids);
             if (objectsSelection.Count != ids.Count)
             {
-              log.ElementType = Log.LogElementType.panel;
+              log.ElementType = Log.LogElementType.Panel;
               foreach (var id in ids)
               {
                 if (RSAObjects.Exist(id) == (int)RobotExistsError.I_EE_FALSE)
@@ -437,7 +437,7 @@ namespace DynamoSimRSASync.Utils
           }
         }
 
-        Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.none, "", null, "");
+        Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.None, "", null, "");
         foreach (var item in SyncLabelsDictByNumber)
         {
           foreach (var val in item.Value)
@@ -452,9 +452,9 @@ namespace DynamoSimRSASync.Utils
         }
         if (log.ElementIds.Count > 0)
         {
-          log.Type = Log.LogType.error;
-          log.ElementType = Log.LogElementType.bar;
-          log.Category = Log.LogCategory.sync;
+          log.Type = Log.LogType.Error;
+          log.ElementType = Log.LogElementType.Bar;
+          log.Category = Log.LogCategory.Synchronisation;
           log.Text = Properties.Resources.Error0041;
           Logger.Instance.AddLog(log);
           sucess = false;
@@ -462,10 +462,10 @@ namespace DynamoSimRSASync.Utils
       }
       catch (Exception exc)
       {
-        Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.none, "", null, "");
-        log.Category = Log.LogCategory.sync;
-        log.ElementType = Log.LogElementType.none;
-        log.Type = Log.LogType.error;
+        Log log = new Log(default(Log.LogType), default(Log.LogCategory), Log.LogElementType.None, "", null, "");
+        log.Category = Log.LogCategory.Synchronisation;
+        log.ElementType = Log.LogElementType.None;
+        log.Type = Log.LogType.Error;
         log.Text = string.Format(Properties.Resources.ErrorUnknown, exc.Message, "SyncLabels");
         Logger.Instance.AddLog(log);
         sucess = false;

@@ -209,20 +209,20 @@ namespace DynamoSimRSASync.Utils
                 case DynamoSimInterfaces.Model.Results.ResultCalculationType.Displacement:
                     correct = IsValidDisplacementResultsName(name);
                     break;
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.StressFe:
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.MembraneStress:
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.Moment:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelStress:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelMembraneFocess:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelMoments:
                     correct = IsDirectionXxYyXy(name);
                     break;
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.Shear:
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.ShearStress:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelShearForces:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelShearStress:
                     correct = IsDirectionXxYy(name);
                     break;
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.Rotation:
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.DisplacementFe:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelRotation:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelDisplacement:
                     correct = IsDirectionXxYyZ(name);
                     break;
-                case DynamoSimInterfaces.Model.Results.ResultCalculationType.SoilReactDisplacement:
+                case DynamoSimInterfaces.Model.Results.ResultCalculationType.PanelSoilReaction:
                     correct = name.Equals("Z");
                     break;
             }
@@ -382,7 +382,7 @@ namespace DynamoSimRSASync.Utils
             Log displayLog = new Log(
                 Log.LogType.Info,
                 Log.LogCategory.Simulation,
-                Log.LogElementType.All,
+                Log.LogElementType.Any,
                 "",
                 null,
                 ""
@@ -475,7 +475,7 @@ namespace DynamoSimRSASync.Utils
             if (!AreResultsAvailable())
             {
                 displayLog.Title = string.Empty;
-                displayLog.ElementType = Log.LogElementType.All;
+                displayLog.ElementType = Log.LogElementType.Any;
                 displayLog.Text = Properties.Resources.Error0013;
                 Logger.Instance.AddLog(displayLog.Clone() as Log);
                 if (message.Length > 0) message += Environment.NewLine;
@@ -495,7 +495,7 @@ namespace DynamoSimRSASync.Utils
                 if (displayLog.Text.Length > 0)
             {
                 displayLog.Title = string.Empty;
-                displayLog.ElementType = Log.LogElementType.All;
+                displayLog.ElementType = Log.LogElementType.Any;
                 Logger.Instance.AddLog(displayLog.Clone() as Log);
                 if (message.Length > 0) message += Environment.NewLine;
                 message += (displayLog).ToString();
@@ -512,11 +512,11 @@ namespace DynamoSimRSASync.Utils
                     List<IAnalyticalObject> elements,
                     List<int> loadCases)
         {
-            if (resultValueType == ResultValueType.MaxValue)
+            if (resultValueType == ResultValueType.Max)
             {
                 return GetElementsResultsMaxValue(name, elements, loadCases);
             }
-            else if (resultValueType == ResultValueType.MinValue)
+            else if (resultValueType == ResultValueType.Min)
             {
                 return GetElementsResultsMinValue(name, elements, loadCases);
             }
@@ -529,13 +529,13 @@ namespace DynamoSimRSASync.Utils
             List<IAnalyticalObject> elements,
             List<int> loadCases)
         {
-            if (resultValueType == ResultValueType.MaxValue)
+            if (resultValueType == ResultValueType.Max)
             {
                 return GetElementsMaxMinWithPosition(name, elements, loadCases, (el1,el2)=> {
                     return el1 > el2;
                 });
             }
-            else if (resultValueType == ResultValueType.MinValue)
+            else if (resultValueType == ResultValueType.Min)
             {
                 return GetElementsMaxMinWithPosition(name, elements, loadCases, (el1, el2) => {
                     return el1 < el2;

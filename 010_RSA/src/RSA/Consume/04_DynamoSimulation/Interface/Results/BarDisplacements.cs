@@ -22,7 +22,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<returns>List of BarResult.</returns>*/
         internal static List<BarResult> GetMaxValues(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMaxValues(ResultCalculationType.DISPLACEMENT,
+            return CalculationResults.GetMaxValues(ResultCalculationType.Displacement,
                 name,
                 analyticalBars.OfType<object>().ToList(),
                 loadCasesIds).Select(item => {
@@ -43,7 +43,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<returns>List of BarResult.</returns>*/
         internal static List<BarResult> GetMinValues(string name, List<AnalyticalBar> bars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMinValues(ResultCalculationType.DISPLACEMENT,
+            return CalculationResults.GetMinValues(ResultCalculationType.Displacement,
                 name,
                 bars.OfType<object>().ToList(),
                 loadCasesIds).Select(item => {
@@ -65,7 +65,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<returns>Maximum value.</returns>
         public static double GetMaxValue(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetMaxValue(ResultCalculationType.DISPLACEMENT,
+            return CalculationResults.GetMaxValue(ResultCalculationType.Displacement,
                 name,
                 new List<object>() { analyticalBar },
                 new List<int>() { loadCaseId });
@@ -78,7 +78,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<returns>Minimum value.</returns>
         public static double GetMinValue(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetMinValue(ResultCalculationType.DISPLACEMENT,
+            return CalculationResults.GetMinValue(ResultCalculationType.Displacement,
                 name,
                 new List<object>() { analyticalBar },
                 new List<int>() { loadCaseId });
@@ -90,7 +90,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="loadCasesIds">List of cases identifiers.</param>
         public static List<List<double>> GetMaxValuesList(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            var values = CalculationResults.GetMaxValues(ResultCalculationType.DISPLACEMENT, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
+            var values = CalculationResults.GetMaxValues(ResultCalculationType.Displacement, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
             var output = new List<List<double>>();
             foreach (int id in analyticalBars.Select(item => item.Id)) //group by bar id
             {
@@ -111,7 +111,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="loadCasesIds">List of cases identifiers.</param>*/
         public static List<List<double>> GetMinValuesList(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            var values = CalculationResults.GetMinValues(ResultCalculationType.DISPLACEMENT, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
+            var values = CalculationResults.GetMinValues(ResultCalculationType.Displacement, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
             var output = new List<List<double>>();
             foreach (int id in analyticalBars.Select(item => item.Id)) //group by bar id
             {
@@ -141,7 +141,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         [MultiReturn(new[] { "Max Value", "Max Position", "Max Bar Id", "Max Case Id", "Min Value", "Min Position", "Min Bar Id", "Min Case Id" })]
         public static Dictionary<string, object> GetExtremeValuesAndPositionsByLists(string name, List<object> analyticalBars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetExtremeValuesAndPositionsByLists(ResultCalculationType.DISPLACEMENT, name, analyticalBars, loadCasesIds);
+            return CalculationResults.GetExtremeValuesAndPositionsByLists(ResultCalculationType.Displacement, name, analyticalBars, loadCasesIds);
         }
 
         /*///<summary>Gets the extreme values of the specified result along the bar for the load case.</summary>
@@ -155,7 +155,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         [MultiReturn(new[] { "Max Value", "Max Position", "Min Value", "Min Position" })]
         public static Dictionary<string, object> GetExtremeValuesAndPositions(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetExtremeValuesAndPositions(ResultCalculationType.DISPLACEMENT, name, analyticalBar, loadCaseId);
+            return CalculationResults.GetExtremeValuesAndPositions(ResultCalculationType.Displacement, name, analyticalBar, loadCaseId);
         }
 
         /*///<summary>
@@ -167,7 +167,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="position">Length position between 0.0 and 1.0.</param>*/
         public static double GetValueAt(string name, AnalyticalBar analyticalBar, int loadCaseId = 1, double position = 0.5)
         {
-            var result = CalculationResults.GetValuesAt(ResultCalculationType.DISPLACEMENT, name, analyticalBar, loadCaseId, position);
+            var result = CalculationResults.GetValuesAt(ResultCalculationType.Displacement, name, analyticalBar, loadCaseId, position);
             return result[name];
         }
 
@@ -187,7 +187,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         public static Dictionary<string, object> GetValuesAt(AnalyticalBar analyticalBar, int loadCaseId = 1, double position = 0.5)
         {
             //Get Results for all the displacements and rotations with just one method call
-            var resultValues = CalculationResults.GetValuesAt(ResultCalculationType.DISPLACEMENT, "UX", analyticalBar, loadCaseId, position);
+            var resultValues = CalculationResults.GetValuesAt(ResultCalculationType.Displacement, "UX", analyticalBar, loadCaseId, position);
 
             var calculated = new Dictionary<string, object>()
             {

@@ -19,7 +19,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
 
         internal static List<BarResult> GetMaxValues(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMaxValues(ResultCalculationType.BAR,
+            return CalculationResults.GetMaxValues(ResultCalculationType.Force,
                 name,
                 analyticalBars.OfType<object>().ToList(),
                 loadCasesIds).Select(item => {
@@ -36,7 +36,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
 
         internal static List<BarResult> GetMinValues(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMinValues(ResultCalculationType.BAR,
+            return CalculationResults.GetMinValues(ResultCalculationType.Force,
                 name,
                 analyticalBars.OfType<object>().ToList(),
                 loadCasesIds).Select(item => {
@@ -57,7 +57,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="loadCaseId">Load case id.</param>
         public static double GetMaxValue(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetMaxValue(ResultCalculationType.BAR,
+            return CalculationResults.GetMaxValue(ResultCalculationType.Force,
                 name,
                 new List<object>() { analyticalBar },
                 new List<int>() { loadCaseId });
@@ -69,7 +69,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="loadCaseId">Load case id.</param>
         public static double GetMinValue(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetMinValue(ResultCalculationType.BAR,
+            return CalculationResults.GetMinValue(ResultCalculationType.Force,
                 name,
                 new List<object>() { analyticalBar },
                 new List<int>() { loadCaseId });
@@ -81,7 +81,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="loadCasesIds">List of cases identifiers.</param>
         public static List<List<double>> GetMaxValuesList(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            var values = CalculationResults.GetMaxValues(ResultCalculationType.BAR, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
+            var values = CalculationResults.GetMaxValues(ResultCalculationType.Force, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
             var output = new List<List<double>>();
             foreach (int id in analyticalBars.Select(item => item.Id)) //group by bar id
             {
@@ -102,7 +102,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="loadCasesIds">List of cases identifiers.</param>
         public static List<List<double>> GetMinValuesList(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            var values = CalculationResults.GetMinValues(ResultCalculationType.BAR, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
+            var values = CalculationResults.GetMinValues(ResultCalculationType.Force, name, analyticalBars.OfType<object>().ToList(), loadCasesIds);
             var output = new List<List<double>>();
             foreach (int id in analyticalBars.Select(item => item.Id)) //group by bar id
             {
@@ -132,7 +132,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         [MultiReturn(new[] { "Max Value", "Max Position", "Max Bar Id", "Max Case Id", "Min Value", "Min Position", "Min Bar Id", "Min Case Id" })]
         public static Dictionary<string, object> GetExtremeValuesAndPositionsByLists(string name, List<object> analyticalBars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetExtremeValuesAndPositionsByLists(ResultCalculationType.BAR, name, analyticalBars, loadCasesIds);
+            return CalculationResults.GetExtremeValuesAndPositionsByLists(ResultCalculationType.Force, name, analyticalBars, loadCasesIds);
         }
 
         ///<summary>Gets the extreme values of the specified result along the bar for the load case.</summary>
@@ -146,7 +146,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         [MultiReturn(new[] { "Max Value", "Max Position", "Min Value", "Min Position" })]
         public static Dictionary<string, object> GetExtremeValuesAndPositions(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetExtremeValuesAndPositions(ResultCalculationType.BAR, name, analyticalBar, loadCaseId);
+            return CalculationResults.GetExtremeValuesAndPositions(ResultCalculationType.Force, name, analyticalBar, loadCaseId);
         }
 
         /*///<summary>
@@ -158,7 +158,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         ///<param name="position">Length position between 0.0 and 1.0.</param>*/
         public static double GetValueAt(string name, AnalyticalBar analyticalBar, int loadCaseId = 1, double position = 0.5)
         {
-            var result = CalculationResults.GetValuesAt(ResultCalculationType.BAR, name, analyticalBar, loadCaseId, position);
+            var result = CalculationResults.GetValuesAt(ResultCalculationType.Force, name, analyticalBar, loadCaseId, position);
             return result[name];
         }
 
@@ -178,7 +178,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         public static Dictionary<string, object> GetValuesAt(AnalyticalBar analyticalBar, int loadCaseId = 1, double position = 0.5)
         {
             //Get Results for all the moments and forces with just one method call
-            var resultValues = CalculationResults.GetValuesAt(ResultCalculationType.BAR, "FX", analyticalBar, loadCaseId, position);
+            var resultValues = CalculationResults.GetValuesAt(ResultCalculationType.Force, "FX", analyticalBar, loadCaseId, position);
 
             var calculated = new Dictionary<string, object>()
             {

@@ -38,7 +38,7 @@ namespace DynamoSimulation.RSA.RSAResults.Node
 
         internal static List<NodeReactions> GetValue(string name, List<AnalyticalNode> nodes, List<int> loadCasesIds)
         {
-            var results = CalculationResults.GetValues(name, ResultCalculationType.NODE,
+            var results = CalculationResults.GetValues(name, ResultCalculationType.Force,
                 nodes.OfType<IAnalyticalObject>().ToList(), loadCasesIds);
             var calculated = new List<NodeReactions>();
 
@@ -63,7 +63,7 @@ namespace DynamoSimulation.RSA.RSAResults.Node
 
         internal static List<NodeReactions> GetValues(List<AnalyticalNode> nodes, List<int> loadCasesIds)
         {
-            var results = CalculationResults.GetValues(null, ResultCalculationType.NODE,
+            var results = CalculationResults.GetValues(null, ResultCalculationType.Force,
                 nodes.OfType<IAnalyticalObject>().ToList(), loadCasesIds);
             var calculated = new List<NodeReactions>();
 
@@ -94,7 +94,7 @@ namespace DynamoSimulation.RSA.RSAResults.Node
         ///<returns>Maximum value.</returns>
         public static double GetMaxValue(string name, List<object> analyticalNodes, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMaxValue(ResultCalculationType.NODE, name, analyticalNodes, loadCasesIds);
+            return CalculationResults.GetMaxValue(ResultCalculationType.Force, name, analyticalNodes, loadCasesIds);
         }
 
         ///<summary>Gets the minimum value among the specified node names across the list of analyticalNodes and load cases.</summary>
@@ -104,7 +104,7 @@ namespace DynamoSimulation.RSA.RSAResults.Node
         ///<returns>Minimum value.</returns>
         public static double GetMinValue(string name, List<object> analyticalNodes, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMinValue(ResultCalculationType.NODE, name, analyticalNodes, loadCasesIds);
+            return CalculationResults.GetMinValue(ResultCalculationType.Force, name, analyticalNodes, loadCasesIds);
         }
 
         ///<summary>Returns the reactive force or moment with the specified name for the node and load case.</summary>
@@ -113,7 +113,7 @@ namespace DynamoSimulation.RSA.RSAResults.Node
         ///<param name="loadCaseId">Reference load case id.</param>
         public static double GetValue(string name, AnalyticalNode analyticalNode, int loadCaseId = 1)
         {
-            var resultValues = CalculationResults.GetValue(name, ResultCalculationType.NODE, analyticalNode, loadCaseId);
+            var resultValues = CalculationResults.GetValue(name, ResultCalculationType.Force, analyticalNode, loadCaseId);
             return resultValues[name];
         }
 
@@ -132,7 +132,7 @@ namespace DynamoSimulation.RSA.RSAResults.Node
         public static Dictionary<string, object> GetValues(AnalyticalNode analyticalNode, int loadCaseId = 1)
         {
             //Get NodeResults for all the moments and forces with just one method call
-            var resultValues = CalculationResults.GetValue("FX", ResultCalculationType.NODE, analyticalNode, loadCaseId);
+            var resultValues = CalculationResults.GetValue("FX", ResultCalculationType.Force, analyticalNode, loadCaseId);
 
             var calculated = new Dictionary<string, object>()
             {

@@ -25,7 +25,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         #region Internal Methods
         internal static List<BarResult> GetMinValues(string name, List<AnalyticalBar> bars, List<int> loadCasesIds)
         {
-            return CalculationResults.GetMinValues(ResultCalculationType.BarForces,
+            return CalculationResults.GetMinValues(ResultCalculationType.Stress,
                 name,
                 bars
                 .OfType<object>()
@@ -43,7 +43,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         internal static List<BarResult> GetMaxValues(string name, List<AnalyticalBar> bars, List<int> loadCasesIds)
         {
 
-            return CalculationResults.GetMaxValues(ResultCalculationType.BarForces,
+            return CalculationResults.GetMaxValues(ResultCalculationType.Stress,
                 name,
                 bars
                 .OfType<object>()
@@ -76,7 +76,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         /// </returns>
         public static double GetMaxValue(string name, AnalyticalBar bar, int loadCaseId = 1)
         {
-            return CalculationResults.GetMaxValue(ResultCalculationType.BarForces,
+            return CalculationResults.GetMaxValue(ResultCalculationType.Stress,
                 name,
                  new List<object>() { bar },
                  new List<int>() { loadCaseId });
@@ -98,7 +98,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         /// </returns>
         public static double GetMinValue(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetMinValue(ResultCalculationType.BarForces,
+            return CalculationResults.GetMinValue(ResultCalculationType.Stress,
                 name,
                 new List<object>() { analyticalBar },
                 new List<int>() { loadCaseId });
@@ -118,7 +118,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         
         public static List<List<double>> GetMaxValuesList(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            var results = CalculationResults.GetMaxValues(ResultCalculationType.BarForces, name,
+            var results = CalculationResults.GetMaxValues(ResultCalculationType.Stress, name,
                analyticalBars
                .OfType<object>()
                .ToList(),
@@ -152,7 +152,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         /// <returns>The min value of the input data.</returns>
         public static List<List<double>> GetMinValuesList(string name, List<AnalyticalBar> analyticalBars, List<int> loadCasesIds)
         {
-            var results = CalculationResults.GetMinValues(ResultCalculationType.BarForces, name,
+            var results = CalculationResults.GetMinValues(ResultCalculationType.Stress, name,
                analyticalBars
                .OfType<object>()
                .ToList(),
@@ -208,7 +208,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
             List<object> analyticalBars,
             List<int> loadCasesIds)
         {
-            return CalculationResults.GetExtremeValuesAndPositionsByLists(ResultCalculationType.BarForces, name
+            return CalculationResults.GetExtremeValuesAndPositionsByLists(ResultCalculationType.Stress, name
                 , analyticalBars
                 , loadCasesIds);
         }
@@ -232,7 +232,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         [MultiReturn(new[] { "Max Value", "Max Position", "Min Value", "Min Position" })]
         public static Dictionary<string, object> GetExtremeValuesAndPositions(string name, AnalyticalBar analyticalBar, int loadCaseId = 1)
         {
-            return CalculationResults.GetExtremeValuesAndPositions(ResultCalculationType.BarForces
+            return CalculationResults.GetExtremeValuesAndPositions(ResultCalculationType.Stress
                 , name
                 , analyticalBar
                 , loadCaseId);
@@ -256,7 +256,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         /// </returns>
         public static double GetValueAt(string name, AnalyticalBar analyticalBar, int loadCaseId = 1, double position = 0.5)
         {
-            var results = CalculationResults.GetValuesAt(ResultCalculationType.BarForces
+            var results = CalculationResults.GetValuesAt(ResultCalculationType.Stress
                , name
                , analyticalBar
                , loadCaseId
@@ -290,7 +290,7 @@ namespace DynamoSimulation.RSA.RSAResults.Bar
         })]
         public static Dictionary<string, object> GetValuesAt(AnalyticalBar analyticalBar, int loadCaseId = 1, double position = 0.5)
         {
-            var results = CalculationResults.GetValuesAt(ResultCalculationType.BarForces
+            var results = CalculationResults.GetValuesAt(ResultCalculationType.Stress
                , "FXSX"
                , analyticalBar
                , loadCaseId
