@@ -6,10 +6,8 @@ using Autodesk.DesignScript.Geometry;
 using DynamoServices;
 using Line = Autodesk.DesignScript.Geometry.Line;
 using Point = Autodesk.DesignScript.Geometry.Point;
-using DynamoSimInterfaces.Model.Materials;
 using DynamoSimInterfaces.Model.AnalyticalObjects;
 using DynamoSimInterfaces.Model;
-using DynamoSimInterfaces.Utilities;
 
 namespace DynamoSimulation.RSA.AnalyticalModel
 {

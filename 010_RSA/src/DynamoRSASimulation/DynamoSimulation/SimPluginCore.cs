@@ -185,6 +185,7 @@ namespace DynamoSimulation
                 Connected = true;
                 disposed = false;
                 SyncInstance.CanSync = true;
+                UnRegisterEvents();
                 RegisterEvents();
                 SyncStructureUtils.SyncIDs();
                 SyncStructureUtils.GetCurrentModel();

@@ -1,4 +1,3 @@
-using DynamoSimulation.RSA.Interfaces;
 
 namespace DynamoSimulation.Interfaces
 {

@@ -9,7 +9,7 @@ namespace DynamoSimulation.Util.Logger
 
         public static void ShowLogs()
         {
-            Dispatcher.CurrentDispatcher.BeginInvoke(new Action(() =>
+            Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() =>
             {
                 try
                 {

@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using DynamoSimulation.RSA.AnalyticalModel;
 using System;
 using DynamoSimulation.RSA.AnalyticalModel.Loads;
-using DynamoSimulation.Util.ExceptionHandling;
 using System.Linq;
 using DynamoSimulation.Util.Helpers;
 using System.Text;
 using DynamoSimulation.Util.Logger;
-using DynamoSimulation.Util.Decompose;
-using ProtoCore.Mirror;
 using ProtoCore.DSASM;
 
 namespace DynamoSimulation.RSA

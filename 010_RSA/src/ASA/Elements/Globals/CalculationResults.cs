@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using ProtoCore.DSASM;
 using System;
 using System.Linq;
-using DynamoSimulation.Util.ExceptionHandling;
-using System.Ext.Enums;
 using DynamoSimInterfaces.Model.Results;
 using DynamoSimInterfaces.Model;
 

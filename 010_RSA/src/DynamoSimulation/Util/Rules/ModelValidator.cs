@@ -4,7 +4,6 @@ using DynamoSimInterfaces.Model.Loads;
 using DynamoSimulation;
 using DynamoSimulation.RSA.AnalyticalModel;
 using DynamoSimulation.RSA.AnalyticalModel.Loads;
-using DynamoSimulationRSAUtils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -181,7 +180,8 @@ namespace DynamoSimulation.Util
                 { ErrorCode.NoLoadCase, Properties.Resources.Error0036 },
                 { ErrorCode.NoLoadCaseInLoadRecord, Properties.Resources.Error0037 },
                 { ErrorCode.NoSupports, Properties.Resources.Error0038 },
-                { ErrorCode.NoSectionOrMaterialInBar, Properties.Resources.Error0039}
+                { ErrorCode.NoSectionOrMaterialInBar, Properties.Resources.Error0039},
+                { ErrorCode.NoThicknessInPanel, Properties.Resources.Error0040 }
             };
             foreach (var err in errors)
             {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DynamoServices;
-using DynamoSimulation.Core;
-using DynamoSimulation.Model.AnalyticalModel;
-using DynamoSimulation.Model.Loads.Helpers;
-using DynamoSimulation.Model.Loads.Interfaces;
+using DynamoSimInterfaces.Model.Loads;
 using DynamoSimulation.Properties;
 using DynamoSimulation.RSA.AnalyticalModel;
 using DynamoSimulation.RSA.AnalyticalModel.Loads;
@@ -19,7 +16,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
     /// Naming convections applied for Dynamo.
     /// </summary>
     [RegisterForTrace]
-    public class SelfWeightLoad : ISelfWeightLoad
+    public class SelfWeightLoad : ISelfWeightLoad, IDisposable
     {
         /// <summary>
         /// A list used to keep track of all load instances.

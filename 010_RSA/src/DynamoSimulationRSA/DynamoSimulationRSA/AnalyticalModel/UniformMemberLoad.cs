@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DynamoSimulation.Core;
-using DynamoSimulation.Model.AnalyticalModel;
-using DynamoSimulation.Model.Loads.Helpers;
-using DynamoSimulation.Model.Loads.Interfaces;
+using DynamoSimInterfaces.Model.Loads;
 using DynamoSimulation.Properties;
 using DynamoSimulation.RSA.AnalyticalModel;
 using DynamoSimulation.RSA.AnalyticalModel.Loads;
@@ -18,7 +15,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
     /// Represents a generic uniform member load for RSA.
     /// </summary>
     [RegisterForTrace]
-    public class UniformMemberLoad : IUniformMemberLoad
+    public class UniformMemberLoad : IUniformMemberLoad, IDisposable
     {
         /// <summary>
         /// A list used to keep track of all load instances.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Autodesk.DesignScript.Geometry;
 using Autodesk.DesignScript.Runtime;
-using DynamoSimulation.RSA.Measure;
 using DynamoSimulation.RSA.Utils;
 using DynamoSimInterfaces.Model;
 using DynamoSimInterfaces.Model.AnalyticalObjects;

@@ -4,11 +4,9 @@ using Autodesk.DesignScript.Geometry;
 using Autodesk.DesignScript.Runtime;
 using System.Linq;
 using DynamoSimulation.RSA.AnalyticalModel.Attributes;
-using DynamoSimulation.RSA.Refinement;
 using DynamoSimulation.RSA.Utils;
 using DynamoSimInterfaces.Model;
 using DynamoSimInterfaces.Model.AnalyticalObjects;
-using static DynamoSimulation.RSA.Utils.IdObjMatcher;
 
 namespace DynamoSimulation.RSA.AnalyticalModel
 {

@@ -9,7 +9,7 @@ using Autodesk.DesignScript.Runtime;
 namespace DynamoSimulation.RSA.AnalyticalModel.Loads
 {
     [RegisterForTrace]
-    public class NodalLoad : INodalLoad
+    public class NodalLoad : INodalLoad, IDisposable
     {
         /// <summary>
         /// Gets or sets the ID of the <see cref="NodalLoad"/>.

@@ -10,7 +10,7 @@ using System.Linq;
 namespace DynamoSimulation.RSA.AnalyticalModel.Loads
 {
     [RegisterForTrace]
-    public class UniformSurfaceLoad : IUniformSurfaceLoad
+    public class UniformSurfaceLoad : IUniformSurfaceLoad, IDisposable
     {
         internal List<double> Values = new List<double> { 0, 0, 0 };
 

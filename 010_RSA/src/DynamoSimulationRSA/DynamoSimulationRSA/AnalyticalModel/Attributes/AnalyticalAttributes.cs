@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DynamoSimulation.Core;
 using DynamoSimulation.RSA.AnalyticalModel;
-using DynamoSimulation.Model.Setting;
 using DynamoSimulation.Properties;
 using DynamoServices;
 using DynamoSimulation.Util;
@@ -13,7 +11,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Attributes
     /// <summary>
     /// Sets and loads attributes of analytical objects.
     /// </summary>
-    internal class AnalyticalAttributes
+    internal static class AnalyticalAttributes
     {
         internal static DynamoSimInterfaces.Model.IAnalyticalObject SetLabel(DynamoSimInterfaces.Model.IAnalyticalObject item, int labelID, string labelName)
         {
@@ -32,7 +30,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Attributes
             }
         }
         
-        internal static List<DynamoSimInterfaces.Model.IAnalyticalObject> SetLabels(List<DynamoSimInterfaces.Model.IAnalyticalObject> items, int labelID, string labelName)
+        internal static List<DynamoSimInterfaces.Model.IAnalyticalObject> SetLabels(this List<DynamoSimInterfaces.Model.IAnalyticalObject> items, int labelID, string labelName)
         {
             if (string.IsNullOrEmpty(labelName))
             {
