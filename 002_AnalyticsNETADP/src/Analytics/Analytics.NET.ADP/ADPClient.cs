@@ -137,20 +137,20 @@ namespace Analytics.NET.ADP
             Core.ScopeEnum scope;
             switch (fileAction)
             {
-                case FileOperationEvent.Actions.Open:
-                case FileOperationEvent.Actions.Import:
+                case FileOperationEvent.Actions.FileOpen:
+                case FileOperationEvent.Actions.FileImport:
                     scope = Core.ScopeEnum.open;
                     break;
-                case FileOperationEvent.Actions.Save:
-                case FileOperationEvent.Actions.SaveAs:
-                case FileOperationEvent.Actions.Export:
+                case FileOperationEvent.Actions.FileSave:
+                case FileOperationEvent.Actions.FileSaveAs:
+                case FileOperationEvent.Actions.FileExport:
                     scope = Core.ScopeEnum.save;
                     break;
-                case FileOperationEvent.Actions.Close:
-                case FileOperationEvent.Actions.Exit:
+                case FileOperationEvent.Actions.FileClose:
+                case FileOperationEvent.Actions.FileExit:
                     scope = Core.ScopeEnum.close;
                     break;
-                case FileOperationEvent.Actions.New:
+                case FileOperationEvent.Actions.FileNew:
                     scope = Core.ScopeEnum.create;
                     break;
                 default:

@@ -59,8 +59,8 @@ namespace Analytics.NET.ADP
         {
             var timedEvent = ValidateInput<TimedEvent>(@event, "@event");
 
-            if (timedEvent.State != ApplicationState.Started &&
-                timedEvent.State != ApplicationState.Stopped)
+            if (timedEvent.State != ApplicationState.Start &&
+                timedEvent.State != ApplicationState.Stop)
             {
                 TrackTimedEvent(timedEvent, client);
                 return;
@@ -93,17 +93,17 @@ namespace Analytics.NET.ADP
 
             switch (lifecycle.State)
             {
-                case ApplicationState.Started:
+                case ApplicationState.Start:
                     client.Start(lifecycle.Product, lifecycle.User, lifecycle.HostInfo);
                     break;
-                case ApplicationState.Exited:
+                case ApplicationState.End:
                     TrackLifeCycleEvent(lifecycle, client);
                     client.Stop();
                     break;
-                case ApplicationState.Stopped:
+                case ApplicationState.Stop:
                     TrackLifeCycleEvent(lifecycle, client);
                     break;
-                case ApplicationState.Crashed:
+                case ApplicationState.Crash:
                     client.OnCrash();
                     TrackLifeCycleEvent(lifecycle, client);
                     client.Stop();

@@ -30,7 +30,10 @@ namespace Autodesk.Analytics.Events
             FileSave,
             FileSaveAs,
             FileNew,
-            FileDelete
+            FileDelete,
+            FileImport,
+            FileExport,
+            FileExit
         }
         public Actions FileAction { get; set; }
 

@@ -9,6 +9,7 @@ namespace Autodesk.Analytics.Events
         Exception,
         Crash,
         Idle,
+        Stop,
     }
     
     public class TimedEvent : AnalyticsEvent, IDisposable
@@ -65,7 +66,7 @@ namespace Autodesk.Analytics.Events
             {
                 return;
             }
-            if (State == ApplicationState.Start )
+            if (State == ApplicationState.Start || State == ApplicationState.Exception)
             {
                 End();
             }
