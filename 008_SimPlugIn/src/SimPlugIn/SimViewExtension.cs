@@ -82,7 +82,7 @@ namespace DynamoSimPluginViewExtension
                 return;
             }
 
-            viewLoadedParams.DynamoWindow.Dispatcher.BeginInvoke(new Action(() =>
+            viewLoadedParams.DynamoWindow.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
             {
                 foreach (var packetPath in GetPacketPaths())
                 {
