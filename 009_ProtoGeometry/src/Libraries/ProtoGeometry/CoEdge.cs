@@ -1,5 +1,4 @@
 using System.Linq;
-using Autodesk.DesignScript.Internal;
 using Autodesk.DesignScript.Interfaces;
 using Autodesk.DesignScript.Runtime;
 

@@ -1,7 +1,5 @@
 using Autodesk.DesignScript.Runtime;
 using Autodesk.DesignScript.Interfaces;
-using Autodesk.DesignScript.Internal;
-using Autodesk.GeometryFactory;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -3,8 +3,6 @@ using System.Globalization;
 using System.Linq;
 using Autodesk.DesignScript.Runtime;
 using Autodesk.DesignScript.Interfaces;
-using Autodesk.DesignScript.Internal;
-using Autodesk.GeometryFactory;
 
 namespace Autodesk.DesignScript.Geometry
 {

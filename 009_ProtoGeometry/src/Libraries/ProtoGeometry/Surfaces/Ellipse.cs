@@ -1,8 +1,6 @@
 using Autodesk.DesignScript.Runtime;
 using Autodesk.DesignScript.Interfaces;
-using Autodesk.DesignScript.Internal;
 using System.Linq;
-using Autodesk.GeometryFactory;
 
 namespace Autodesk.DesignScript.Geometry
 {
