@@ -27,7 +27,8 @@ namespace Autodesk.DesignScript.Geometry
 
         private static IGeometryFactory CreateFactory()
         {
-            string directory = Path.GetDirectoryName(typeof(HostFactory).Assembly.Location);
+            // The folder ProtoGeometry.dll was loaded from, also when the host runs a shadow copy of it.
+            string directory = Path.GetDirectoryName(new Uri(typeof(HostFactory).Assembly.CodeBase).LocalPath);
             var configuration = ProtoGeometryConfiguration.Load(directory);
             Assembly kernel = Assembly.LoadFrom(Path.Combine(directory, configuration.GeometryFactoryFileName));
             Type type = kernel.GetTypes().First(t => t.IsClass && !t.IsAbstract && typeof(IGeometryFactory).IsAssignableFrom(t));
