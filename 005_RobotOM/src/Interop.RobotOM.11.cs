@@ -279,6 +279,11 @@ namespace RobotOM
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743823)]
     public virtual extern IRobotLicenseEntitlementStatus LicenseCheckEntitlement([In] IRobotLicenseEntitlement _entitlement);
+    public virtual extern double Version { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743824)] get; }
+    public virtual extern RobotProject Project { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743825)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    public virtual extern int Interactive { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743826)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743826)] set; }
+    public virtual extern int Visible { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743827)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743827)] set; }
+    public virtual extern RobotComponentFactory CmpntFactory { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743828)] [return: MarshalAs(UnmanagedType.Interface)] get; }
   }
   /// <summary>
   /// The Type Library CoClass wrapper for the RobotBackgroundClass COM class.

@@ -81,6 +81,7 @@ namespace RobotOM {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743831)]
         public virtual extern void EndMultiOperation();
+        public virtual extern int FreeNumber { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743832)] get; }
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -147,6 +148,7 @@ namespace RobotOM {
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public virtual extern object Get([System.Runtime.InteropServices.InAttribute()] int idx);
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(3)] get; }
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -329,6 +331,8 @@ namespace RobotOM {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         public virtual extern int FindByFlag([System.Runtime.InteropServices.InAttribute()] IRobotCodeCmbFlag cmb_flag);
+        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743811)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743811)] set; }
+        public virtual extern IRobotCaseNature Nature { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743813)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743813)] set; }
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -13,6 +13,7 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern object Get([In] int idx);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -178,6 +179,8 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60420003)]
         public virtual extern void GetPoint([In] int _pt_idx, out double _px, out double _py, out double _pz, out double _x);
+        public virtual extern IRobotLoadRecordType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        public virtual extern RobotSelection Objects { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -198,6 +201,8 @@ namespace RobotOM
         [DispId(0x60410002)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RobotGeoLayer GetGeoLimits();
+        public virtual extern IRobotLoadRecordType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        public virtual extern RobotSelection Objects { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -218,6 +223,8 @@ namespace RobotOM
         [DispId(0x60410002)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RobotGeoLayer GetGeoLimits();
+        public virtual extern IRobotLoadRecordType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        public virtual extern RobotSelection Objects { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -244,6 +251,8 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60410004)]
         public virtual extern RobotGeoLayer GetGeoLimits();
+        public virtual extern IRobotLoadRecordType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        public virtual extern RobotSelection Objects { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -282,5 +291,7 @@ namespace RobotOM
         [DispId(0x60410008)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RobotGeoLayer GetGeoLimits();
+        public virtual extern IRobotLoadRecordType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        public virtual extern RobotSelection Objects { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

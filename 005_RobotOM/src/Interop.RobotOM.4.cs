@@ -58,6 +58,8 @@ namespace RobotOM {
         [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetValue([System.Runtime.InteropServices.InAttribute()] short val_id, [System.Runtime.InteropServices.InAttribute()] double val);
+        IRobotLoadRecordType Type { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743816)] get; }
+        RobotSelection Objects { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743817)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -281,6 +283,7 @@ namespace RobotOM {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IRobotLoadRecord Create([System.Runtime.InteropServices.InAttribute()] IRobotLoadRecordType _load_type);
+        int Count { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610743813)] get; }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]

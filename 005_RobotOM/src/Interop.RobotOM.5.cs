@@ -345,6 +345,7 @@ namespace RobotOM
         void Set([In] int idx, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         int Find([In, MarshalAs(UnmanagedType.BStr)] string _to_find, [In] int _start_idx);
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; }
     }
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("BC4268D0-B46D-11D2-984A-0080C86BE4DF")]
@@ -375,6 +376,9 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000f)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RobotNodeSupportData GetCalcSupport();
+        double X { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)] set; }
+        double Y { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030011)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030011)] set; }
+        double Z { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)] set; }
     }
 
     public enum IRobotNodeAccelerationRecordValues

@@ -293,6 +293,7 @@ namespace RobotOM {
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743811)]
 			void Set([In, MarshalAs(UnmanagedType.I4)] int idx, [In, MarshalAs(UnmanagedType.I4)] int val);
+			int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)] get; }
 		}
 
 		/// <summary>
@@ -508,6 +509,7 @@ namespace RobotOM {
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743817)]
 			void DivideByPlane([In, MarshalAs(UnmanagedType.R8)] double _val, [In, MarshalAs(UnmanagedType.I4)] IRobotGeoCoordinateAxis _axis, [In, Optional, DefaultParameterValue(false), MarshalAs(UnmanagedType.VariantBool)] bool _only_gen_node);
+			IRobotCollection Path { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743818)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		}
 
 		/// <summary>

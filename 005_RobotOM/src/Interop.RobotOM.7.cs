@@ -43,6 +43,7 @@ namespace RobotOM
         RobotSelection GetHostedObjects();
         [DispId(0x60030019)]
         void SetHostedObjects([In, MarshalAs(UnmanagedType.Interface)] RobotSelection _obj_sel);
+        RobotObjPart Main { [DispId(0x6003001A)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -167,6 +168,9 @@ namespace RobotOM
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60020002)]
         RobotGeoObject GetGeometry();
+        RobotGeoObject Geometry { [DispId(0x60020003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        RobotObjAttribs Attribs { [DispId(0x60020004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        IRobotCollection Edges { [DispId(0x60020005)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [Guid("6E904722-C6AB-11D4-B890-0050DA76755E")]

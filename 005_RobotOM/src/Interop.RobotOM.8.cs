@@ -327,6 +327,8 @@ namespace RobotOM {
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         object GetParam([In()] RobotOM.IRobotResultParamType _param_id);
+        RobotMultiSelection Selection { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743814)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        RobotNumbersArray ResultIds { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743815)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     public enum IRobotResultQueryReturnType {
@@ -378,6 +380,7 @@ namespace RobotOM {
         [DispId(1610743812)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Clear();
+        RobotResultRow CurrentRow { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743813)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -389,6 +392,11 @@ namespace RobotOM {
         [DispId(1610743816)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         RobotOM.IRobotResultQueryReturnType Query([In()] [MarshalAs(UnmanagedType.Interface)] RobotOM.RobotResultQueryParams _params, [In()] [MarshalAs(UnmanagedType.Interface)] RobotOM.RobotResultRowSet _ret_results);
+        IRobotResultStatusType Status { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743817)] get; }
+        RobotExtremeResultServer Extremes { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743818)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        IRobotFeResultServer FiniteElems { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743819)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        RobotBarResultServer Bars { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743820)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        RobotNodeResultServer Nodes { [MethodImplAttribute(MethodImplOptions.InternalCall), DispId(1610743821)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     public enum IRobotResultStatusType {

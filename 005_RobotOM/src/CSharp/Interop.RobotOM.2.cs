@@ -67,6 +67,7 @@ namespace RobotOM
         public virtual extern void Update();
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern double CalcArea([In] int _ele_num);
+        public virtual extern int FreeNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("3E306740-C804-11D3-B7B9-0050DA76755E"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -117,6 +118,9 @@ namespace RobotOM
         public virtual extern void Get(out double _x, out double _y, out double _z);
         [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Set([In] double _x, [In] double _y, [In] double _z);
+        public virtual extern double X { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        public virtual extern double Y { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get; }
+        public virtual extern double Z { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000A)] get; }
     }
 
     [ComImport, Guid("8BCE3173-C81D-11D3-B7B9-0050DA76755E"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
@@ -125,6 +129,7 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object Get([In] int idx);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("3E30673E-C804-11D3-B7B9-0050DA76755E"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
@@ -143,6 +148,7 @@ namespace RobotOM
     {
         [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Set([In, MarshalAs(UnmanagedType.Interface)] RobotGeoPoint3D P1, [In, MarshalAs(UnmanagedType.Interface)] RobotGeoPoint3D P2);
+        public virtual extern RobotGeoPoint3D P1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)] set; }
     }
 
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("3E306742-C804-11D3-B7B9-0050DA76755E"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -151,6 +157,7 @@ namespace RobotOM
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object Get([In] int idx);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
     }
 
     [Guid("CDF82A8F-4C45-431C-A4E9-E4943EFFC950"), ClassInterface(ClassInterfaceType.None), ComImport]

@@ -11,5 +11,8 @@ namespace RobotOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743815)]
         void Set([In] double _x, [In] double _y, [In] double _z);
+        double X { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743816)] get; }
+        double Y { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817)] get; }
+        double Z { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743818)] get; }
     }
 }

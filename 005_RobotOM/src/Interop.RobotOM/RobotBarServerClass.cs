@@ -119,5 +119,6 @@ namespace RobotOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809373)]
         public virtual extern void SetLabelExt([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] RobotSelection _bars, [global::System.Runtime.InteropServices.InAttribute()] IRobotLabelType _lab_type, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string _lab_name, [global::System.Runtime.InteropServices.InAttribute()] int _ext_param = -1);
+        public virtual extern int FreeNumber { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743816)] get; }
     }
 }

@@ -20,5 +20,6 @@ namespace RobotOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743825)]
         public virtual extern void StopCalculation();
+        public virtual extern event _IRobotCalcEngineEvents_CalcMessageEventHandler CalcMessage;
     }
 }

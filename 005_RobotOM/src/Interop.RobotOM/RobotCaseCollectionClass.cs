@@ -12,5 +12,6 @@ namespace RobotOM
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern object Get([global::System.Runtime.InteropServices.InAttribute()] int idx);
+        public virtual extern int Count { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(3)] get; }
     }
 }

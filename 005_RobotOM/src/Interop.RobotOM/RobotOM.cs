@@ -163,6 +163,9 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743828)]
         public virtual extern void Reset();
+        public virtual extern string PanelSel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743829)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743829)] set; }
+        public virtual extern string CaseSel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743830)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743830)] set; }
+        public virtual extern IRobotFeResultType ResultId { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743831)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743831)] set; }
     }
 
     [ComImport]
@@ -173,6 +176,10 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743821)]
         public virtual extern IRobotObjLocalXDirDefinitionType GetDirX(out double _x, out double _y, out double _z);
+        public virtual extern double Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743822)] get; }
+        public virtual extern int Node { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743823)] get; }
+        public virtual extern int Panel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743824)] get; }
+        public virtual extern int Case { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743825)] get; }
     }
 
     [ComImport]
@@ -338,6 +345,7 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809352)]
         public virtual extern double CalcArea();
+        public virtual extern int Number { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743815)] get; }
     }
 
     [ComImport]
@@ -349,6 +357,7 @@ namespace RobotOM
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(2)]
         public virtual extern object Get([In] int idx);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
     }
 
     [ComImport]

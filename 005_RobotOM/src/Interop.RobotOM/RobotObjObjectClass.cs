@@ -75,5 +75,7 @@ namespace RobotOM
         [DispId(1610809369)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetHostedObjects([In] [MarshalAs(UnmanagedType.Interface)] RobotSelection _obj_sel);
+        public virtual extern int Number { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743815)] get; }
+        public virtual extern RobotObjPart Main { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809370)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

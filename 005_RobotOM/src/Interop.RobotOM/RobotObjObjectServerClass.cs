@@ -171,5 +171,6 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RobotSelection GetAnalyzeTTMethodEnabled();
+        public virtual extern int FreeNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743816)] get; }
     }
 }

@@ -28,5 +28,8 @@ namespace RobotOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(0x6003000d)]
         public virtual extern double CalcVol();
+        public virtual extern RobotGeoObject Geometry { [MethodImpl(MethodImplOptions.InternalCall), DispIdAttribute(0x60020003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern RobotObjAttribs Attribs { [MethodImpl(MethodImplOptions.InternalCall), DispIdAttribute(0x60020004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern IRobotCollection Edges { [MethodImpl(MethodImplOptions.InternalCall), DispIdAttribute(0x60020005)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

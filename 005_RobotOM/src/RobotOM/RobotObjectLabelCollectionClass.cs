@@ -12,5 +12,6 @@ namespace RobotOM {
         [DispIdAttribute(2)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object Get([In()] int idx);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispIdAttribute(3)] get; }
     }
 }

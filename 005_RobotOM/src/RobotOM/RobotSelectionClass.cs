@@ -60,5 +60,6 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6002000E)]
         public virtual extern void AndText([In, MarshalAs(UnmanagedType.BStr)] string _sel_text);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000F)] get; }
     }
 }

@@ -25,5 +25,9 @@ namespace RobotOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000c)]
         public virtual extern void SetNatureExt([In] int _rgl_action);
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] set; }
+        public virtual extern IRobotCaseNature Nature { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] set; }
+        public virtual extern int Number { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000D)] get; }
+        public virtual extern RobotLoadRecordMngr Records { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000E)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

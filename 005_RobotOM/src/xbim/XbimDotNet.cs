@@ -141,6 +141,11 @@ namespace RobotOM
             [MarshalAs(UnmanagedType.BStr), Out] out string smx,
             [In, MarshalAs(UnmanagedType.BStr)] string options,
             [In, MarshalAs(UnmanagedType.IDispatch)] object observer);
+        public virtual extern int IsActive { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743835)] get; }
+        public virtual extern IRobotProjectType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743836)] get; }
+        public virtual extern RobotStructure Structure { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743837)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern RobotViewMngr ViewMngr { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743838)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern RobotCalcEngine CalcEngine { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743839)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -152,6 +157,7 @@ namespace RobotOM
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         extern public virtual object Get([In] int idx);
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
     }
 
     [ComImport]

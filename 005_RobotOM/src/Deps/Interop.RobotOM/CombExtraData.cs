@@ -10,5 +10,6 @@ namespace RobotOM
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.IDispatch)]
     object Get([In] int idx);
+    int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
   }
 }

@@ -9,7 +9,7 @@ namespace RobotOM
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.IDispatch)]
     [DispId(1610743808)]
-    object Create([In] IRobotComponentType _cmpnt_type);
+    dynamic Create([In] IRobotComponentType _cmpnt_type);
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743809)]
     [return: MarshalAs(UnmanagedType.IDispatch)]

@@ -32,5 +32,6 @@ namespace RobotOM
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(1610743814)]
     IRobotCollection GetLabels();
+    int Number { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743815)] get; }
   }
 }

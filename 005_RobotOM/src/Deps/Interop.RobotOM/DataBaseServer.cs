@@ -40,5 +40,6 @@ namespace RobotOM
     [DispId(1610743815)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void RemoveLabel([MarshalAs(UnmanagedType.Interface), In] RobotSelection obj_sel, [In] IRobotLabelType lab_type);
+    int FreeNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743816)] get; }
   }
 }

@@ -259,6 +259,9 @@ namespace RobotOM
 		[DispId(1610743828)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void Reset();
+		string PanelSel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743829)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743829)] set; }
+		string CaseSel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743830)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743830)] set; }
+		IRobotFeResultType ResultId { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743831)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743831)] set; }
 	}
 
 	[ComImport, Guid("6CF0C60E-7E47-4797-9AFF-F04E37DDECAA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -267,6 +270,10 @@ namespace RobotOM
 		[DispId(1610743821)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		IRobotObjLocalXDirDefinitionType GetDirX(out double _x, out double _y, out double _z);
+		double Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743822)] get; }
+		int Node { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743823)] get; }
+		int Panel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743824)] get; }
+		int Case { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743825)] get; }
 	}
 	public enum IRobotFeLayerType
 	{

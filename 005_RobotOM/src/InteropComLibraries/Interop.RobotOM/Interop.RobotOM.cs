@@ -21,6 +21,8 @@ namespace RobotOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         public virtual extern void GetPoint([global::System.Runtime.InteropServices.In()] int which_point, out double _x, out double _y, out double _z);
+        public virtual extern IRobotLoadRecordType Type { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743816)] get; }
+        public virtual extern RobotSelection Objects { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743817)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -44,6 +46,8 @@ namespace RobotOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         public virtual extern void GetPoint([global::System.Runtime.InteropServices.In()] int which_point, out double _x, out double _y, out double _z);
+        public virtual extern IRobotLoadRecordType Type { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743816)] get; }
+        public virtual extern RobotSelection Objects { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743817)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -69,6 +73,7 @@ namespace RobotOM
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IRobotLoadRecord Create([global::System.Runtime.InteropServices.In()] IRobotLoadRecordType _load_type);
+        public virtual extern int Count { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743813)] get; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -101,6 +106,8 @@ namespace RobotOM
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809348)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern RobotGeoLayer GetGeoLimits();
+        public virtual extern IRobotLoadRecordType Type { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743816)] get; }
+        public virtual extern RobotSelection Objects { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743817)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -225,6 +232,8 @@ namespace RobotOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         public virtual extern void SetNatureExt([global::System.Runtime.InteropServices.In()] int _rgl_action);
+        public virtual extern string Name { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743811)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743811)] set; }
+        public virtual extern IRobotCaseNature Nature { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743813)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743813)] set; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -350,6 +359,7 @@ namespace RobotOM
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public virtual extern object Get([global::System.Runtime.InteropServices.In()] int idx);
+        public virtual extern int Count { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(3)] get; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -375,6 +385,7 @@ namespace RobotOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
         public virtual extern int Find([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string _to_find, [global::System.Runtime.InteropServices.In()] int _start_idx);
+        public virtual extern int Count { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(1610743813)] get; }
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]

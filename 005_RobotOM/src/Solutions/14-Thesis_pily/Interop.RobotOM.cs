@@ -296,6 +296,7 @@ namespace RobotOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610743831)]
         void EndMultiOperation();
+        int FreeNumber { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743832)] get; }
     }
 
     public enum IRobotCaseType

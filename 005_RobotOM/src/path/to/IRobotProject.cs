@@ -39,5 +39,10 @@ namespace RobotOM
 
         [DispId(0x6002001A), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveToFormat([In] IRobotProjectSaveFormat _file_format, [In, MarshalAs(UnmanagedType.BStr)] string _file_path);
+        int IsActive { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001B)] get; }
+        IRobotProjectType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001C)] get; }
+        RobotStructure Structure { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001D)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        RobotViewMngr ViewMngr { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001E)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        RobotCalcEngine CalcEngine { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001F)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

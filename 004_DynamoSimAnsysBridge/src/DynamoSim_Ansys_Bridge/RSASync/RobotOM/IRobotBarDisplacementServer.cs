@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 namespace RobotOM
 {
-    [TypeIdentifier]
     [ComImport]
     [Guid("A16F5742-C135-11D4-B88A-0050DA76755E")]
     public interface IRobotBarDisplacementServer

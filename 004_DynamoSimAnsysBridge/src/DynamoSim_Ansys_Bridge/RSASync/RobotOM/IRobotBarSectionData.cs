@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 namespace RobotOM
 {
-    [TypeIdentifier]
     [ComImport]
     [Guid("FECA9F20-06B4-11D3-98B9-0080C86BE4DF")]
     public interface IRobotBarSectionData

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 namespace RobotOM
 {
-    [TypeIdentifier]
     [ComImport]
     [Guid("2D556A40-CD92-11D2-986B-0080C86BE4DF")]
     public interface IRobotCase

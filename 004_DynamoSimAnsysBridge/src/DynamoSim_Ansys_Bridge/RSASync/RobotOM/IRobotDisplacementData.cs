@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 namespace RobotOM
 {
-    [TypeIdentifier]
     [ComImport]
     [Guid("85EF7900-D2DB-11D2-9871-0080C86BE4DF")]
     public interface IRobotDisplacementData
