@@ -1,6 +1,7 @@
 // Stand-in for Robot Structural Analysis's labels (Autodesk's Robot cannot be had here), as the sync engine (004)
 // calls them through RobotOM: the names available per label type, sections created and loaded from the section
-// database, and the labels a new project offers: supports Fixed and Pinned, materials S235, S355 and C25/30 (E, G,
+// database, and the labels a new project offers: supports Fixed, Pinned and Fork (pinned, rotation
+// about X held: a beam along X simply supported in 3D), materials S235, S355 and C25/30 (E, G,
 // density), releases and panel thicknesses (kept by name; the frame calculation does not use releases, panels are not
 // solved). The section database holds a few European profiles with their table values (A, Iy, Iz, J, elastic moduli
 // Wy, Wz, torsion modulus Wx = J / tmax, shear areas Ay = 2 b tf, Az), in m, m2, m3, m4. A section label uses S235
@@ -21,6 +22,7 @@ namespace RobotOM.StandIn
             this.structure = structure;
             Store(new Label(IRobotLabelType.I_LT_NODE_SUPPORT, "Fixed", new SupportData(true, true, true, true, true, true)));
             Store(new Label(IRobotLabelType.I_LT_NODE_SUPPORT, "Pinned", new SupportData(true, true, true, false, false, false)));
+            Store(new Label(IRobotLabelType.I_LT_NODE_SUPPORT, "Fork", new SupportData(true, true, true, true, false, false)));
             Store(new Label(IRobotLabelType.I_LT_BAR_MATERIAL, "S235", new MaterialData(210e9, 0.3, 7850)));
             Store(new Label(IRobotLabelType.I_LT_BAR_MATERIAL, "S355", new MaterialData(210e9, 0.3, 7850)));
             Store(new Label(IRobotLabelType.I_LT_BAR_MATERIAL, "C25/30", new MaterialData(31e9, 0.2, 2500)));

@@ -1,4 +1,6 @@
 using DynamoSimInterfaces;
+using DynamoSimInterfaces.Model.AnalyticalObjects;
+using DynamoSimInterfaces.Model.Loads;
 using DynamoSimInterfaces.Utils;
 using DynamoSimRSASync.Utils;
 using DynamoSimulation.Util.Logger;
@@ -7,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 
 namespace DynamoSimRSASync
@@ -108,7 +111,7 @@ namespace DynamoSimRSASync
 
     private bool InitRSAApplication()
     {
-      RSAApplication = (RobotApplication)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("F7870790-CDE5-11D1-8FF1-00A02447BAAE")));
+      RSAApplication = new RobotApplication();
 
       if (RSAApplication.Version < 16.0)
       {
@@ -286,6 +289,34 @@ namespace DynamoSimRSASync
           default: break;
         }
       }
+    }
+
+    public Dictionary<string, object> Calculate(List<object> elements, List<object> parameters = null, bool save = false, string directoryPath = "")
+    {
+      ErrorMsgs.Clear();
+      WarningMsgs.Clear();
+      NotesMsgs.Clear();
+
+      RobotCalcEngine calcEngine = RSAProject.CalcEngine;
+      calcEngine.CalcMessage += CalcEngine_CalcMessage;
+      calcEngine.Calculate();
+      calcEngine.CalcMessage -= CalcEngine_CalcMessage;
+
+      ErrorMsgs.ForEach(msg => Logger.Instance.AddLog(Log.LogType.Error, Log.LogCategory.Calculate, Log.LogElementType.Structure, "", null, msg));
+      WarningMsgs.ForEach(msg => Logger.Instance.AddLog(Log.LogType.Warning, Log.LogCategory.Calculate, Log.LogElementType.Structure, "", null, msg));
+      NotesMsgs.ForEach(msg => Logger.Instance.AddLog(Log.LogType.Info, Log.LogCategory.Calculate, Log.LogElementType.Structure, "", null, msg));
+
+      if (save)
+        RSAProject.SaveAs(Path.Combine(directoryPath, "DynamoRSA.rtd"));
+
+      return new Dictionary<string, object>
+      {
+        { "analyticalBars", elements.OfType<IAnalyticalBar>().ToList() },
+        { "analyticalNodes", elements.OfType<IAnalyticalNode>().ToList() },
+        { "analyticalPanels", elements.OfType<IAnalyticalPanel>().ToList() },
+        { "loadCases", elements.OfType<ILoadCase>().ToList() },
+        { "loads", elements.OfType<IBaseLoadRecord>().ToList() },
+      };
     }
 
     public bool Close()

@@ -234,7 +234,7 @@ namespace DynamoSimRSASync.Utils
             if (elements[0] is IAnalyticalNode)
             {
                 var maxValue = RSAExtremeResults.MaxValue(SetNodesExtremeParameters(name, elements.Select(ele => ele.Id).ToList(), loadCases));
-                return new Tuple<double, double, int, int>(maxValue.Value, maxValue.Position, maxValue.Bar, maxValue.Case);
+                return new Tuple<double, double, int, int>(maxValue.Value, maxValue.Position, maxValue.Node, maxValue.Case);
             }
             else if (elements[0] is IAnalyticalBar)
             {
@@ -256,7 +256,7 @@ namespace DynamoSimRSASync.Utils
             if (elements[0] is IAnalyticalNode)
             {
                 var minValue = RSAExtremeResults.MinValue(SetNodesExtremeParameters(name, elements.Select(ele => ele.Id).ToList(), loadCases));
-                return new Tuple<double, double, int, int>(minValue.Value, minValue.Position, minValue.Bar, minValue.Case);
+                return new Tuple<double, double, int, int>(minValue.Value, minValue.Position, minValue.Node, minValue.Case);
             }
             else if (elements[0] is IAnalyticalBar)
             {
@@ -285,7 +285,7 @@ namespace DynamoSimRSASync.Utils
             List<IGenericResult> result = new List<IGenericResult>();
             for (int i = 0; i < 11; i++)
             {
-                double position = 0.00 + i * (1 / 11.00);
+                double position = 0.00 + i * (1 / 10.00);
                 if (i == 10)
                 {
                     position = 1;
