@@ -25,14 +25,14 @@ namespace RobotOM.StandIn
 
         public Application()
         {
-            var robot = Process.GetProcessesByName("robot").FirstOrDefault();
-            if (robot == null)
+            var robots = Process.GetProcessesByName("robot");
+            if (robots.Length == 0)
                 throw new COMException("Robot is not running (no process named robot).", unchecked((int)0x80080005));
             lock (typeof(Application))
             {
-                if (robot.Id != process)
+                if (robots.All(robot => robot.Id != process))
                 {
-                    process = robot.Id;
+                    process = robots[0].Id;
                     project = new Project();
                     interactive = visible = 1;
                 }
