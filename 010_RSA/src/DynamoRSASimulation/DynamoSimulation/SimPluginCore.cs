@@ -184,7 +184,7 @@ namespace DynamoSimulation
                 FirstUsage = false;
                 Connected = true;
                 disposed = false;
-                SyncInstance.CanSync = true;
+                CanSync = true;
                 UnRegisterEvents();
                 RegisterEvents();
                 SyncStructureUtils.SyncIDs();

@@ -136,7 +136,7 @@ namespace DynamoSimulation.Util {
 
                 //to exclude elements from Modified collection, if they have same param in StartNode and EndNode
                 foreach (KeyValuePair<int, Tuple<int, int>> item in OldBarEndpoints) {
-                    AnalyticalBar modifyItem = ElementsToModify.OfType<AnalyticalBar>().First((el) => el.Id == item.Key);
+                    AnalyticalBar modifyItem = ElementsToModify.OfType<AnalyticalBar>().FirstOrDefault((el) => el.Id == item.Key);
 
                     if (modifyItem != null && modifyItem.EndNode != null && modifyItem.StartNode != null) {
                         if ((modifyItem.StartNode.Id == item.Value.Item1 && modifyItem.EndNode.Id == item.Value.Item2)
