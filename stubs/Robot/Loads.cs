@@ -33,9 +33,11 @@ namespace RobotOM.StandIn
 
         public void DeleteMany(RobotSelection case_sel)
         {
-            foreach (var number in ((Selection)case_sel).Numbers)
+            var numbers = ((Selection)case_sel).Numbers;
+            foreach (var number in numbers)
                 Items.Remove(number);
-            structure.Changed();
+            if (numbers.Any())
+                structure.Changed();
         }
 
         RobotCaseCombination IRobotCaseServer.CreateCombination(int num, string Name, IRobotCombinationType ctype, IRobotCaseNature Nature, IRobotCaseAnalizeType analize) => throw new NotSupportedException();

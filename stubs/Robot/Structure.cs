@@ -56,7 +56,8 @@ namespace RobotOM.StandIn
                 bars.Items[b[0]] = new Bar(this, b[0]) { start = b[1], end = b[2] };
                 info.CreatedBars.Add(b[0]);
             }
-            Changed();
+            if (info.CreatedNodes.Count + info.CreatedBars.Count > 0)
+                Changed();
             return info;
         }
 
@@ -238,6 +239,8 @@ namespace RobotOM.StandIn
         {
             if (!structure.labels.Exists(lab_type, lab_name))
                 throw new COMException($"No label {lab_name} of type {lab_type}.");
+            if (GetLabelName(lab_type) == lab_name)
+                return;
             labels[lab_type] = lab_name;
             structure.Changed();
         }
@@ -276,9 +279,11 @@ namespace RobotOM.StandIn
 
         public void DeleteMany(RobotSelection obj_sel)
         {
-            foreach (var number in ((Selection)obj_sel).Numbers)
+            var numbers = ((Selection)obj_sel).Numbers;
+            foreach (var number in numbers)
                 Remove(number);
-            structure.Changed();
+            if (numbers.Any())
+                structure.Changed();
         }
 
         protected virtual void Remove(int number) => Items.Remove(number);
