@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Autodesk.DesignScript.Geometry;
+using CoreNodeModels;
 using Dynamo.Events;
 using Dynamo.Session;
 using DynamoServices;
@@ -15,6 +16,8 @@ using DynamoSimulation.RSA.AnalyticalModel.Attributes;
 using DynamoSimulation.RSA.AnalyticalModel.Loads;
 using DynamoSimulation.RSA.RSAResults.Bar;
 using DynamoSimulation.RSA.RSAResults.Node;
+using UI = DynamoSimulation.RSA.UI;
+using ProtoCore.AST.AssociativeAST;
 
 namespace DynamoForRobotExample
 {
@@ -37,6 +40,7 @@ namespace DynamoForRobotExample
         {
             var package = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "010_RSA", "bin", "Debug", "net48");
             LoadPackage(Path.GetFullPath(package));
+            LoadPackage(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_RSAUI", "bin", "Debug", "net48")), "DynamoSimulation.RSA.UI.dll");
             return RunGraph();
         }
 
@@ -72,21 +76,30 @@ namespace DynamoForRobotExample
             // 4. labels: supports, sections loaded from Robot's database, material, release, gamma angle, thickness
             graph.Node("columns", () => new List<AnalyticalBar> { graph.V<AnalyticalBar>("colA"), graph.V<AnalyticalBar>("colC"), graph.V<List<AnalyticalBar>>("colG")[0] });
             graph.Node("beams", () => new List<AnalyticalBar> { graph.V<AnalyticalBar>("beamBD") }.Concat(graph.V<List<AnalyticalBar>>("beamDF")).ToList());
-            graph.Node("fixed", () => AnalyticalNode.SetSupportByName(new List<AnalyticalNode> { graph.V<AnalyticalNode>("nA"), graph.V<List<AnalyticalNode>>("nCmoved")[0] }, "Fixed"));
+            graph.Node("supportFixed", () => Pick(new UI.Support(), "Fixed"));
+            graph.Node("fixed", () => AnalyticalNode.SetSupportByName(new List<AnalyticalNode> { graph.V<AnalyticalNode>("nA"), graph.V<List<AnalyticalNode>>("nCmoved")[0] }, graph.V<string>("supportFixed")));
             graph.Node("pinned", () => AnalyticalNode.SetSupportByName(new List<AnalyticalNode> { graph.V<AnalyticalNode>("nG") }, "Pinned"));
             graph.Node("sections", () => Bars.LoadSections(new List<string> { "HEA 200", "IPE 300" }));
             graph.Node("columnSection", () => AnalyticalBar.SetSectionByName(graph.V<List<AnalyticalBar>>("columns"), graph.V<List<string>>("sections")[0]));
             graph.Node("beamSection", () => AnalyticalBar.SetSectionByName(graph.V<List<AnalyticalBar>>("beams"), graph.V<List<string>>("sections")[1]));
-            graph.Node("steel", () => AnalyticalBar.SetMaterialByName(graph.V<List<AnalyticalBar>>("columns").Concat(graph.V<List<AnalyticalBar>>("beams")).ToList(), "S235"));
-            graph.Node("release", () => AnalyticalBar.SetReleaseByName(new List<AnalyticalBar> { graph.V<List<AnalyticalBar>>("beamDF")[1] }, "Fixed-Pinned"));
+            graph.Node("sectionList", () => { graph.V<List<string>>("sections"); return Pick(new UI.SectionBar(), null); });
+            graph.Node("materialS235", () => Pick(new UI.Material(), "S235"));
+            graph.Node("steel", () => AnalyticalBar.SetMaterialByName(graph.V<List<AnalyticalBar>>("columns").Concat(graph.V<List<AnalyticalBar>>("beams")).ToList(), graph.V<string>("materialS235")));
+            graph.Node("releaseFixedPinned", () => Pick(new UI.ReleaseBar(), "Fixed-Pinned"));
+            graph.Node("release", () => AnalyticalBar.SetReleaseByName(new List<AnalyticalBar> { graph.V<List<AnalyticalBar>>("beamDF")[1] }, graph.V<string>("releaseFixedPinned")));
             graph.Node("gamma", () => AnalyticalBar.SetGammaAngle(new List<AnalyticalBar> { graph.V<List<AnalyticalBar>>("colG")[0] }, 90));
-            graph.Node("thickness", () => AnalyticalPanel.SetThicknessByName(new List<AnalyticalPanel> { graph.V<AnalyticalPanel>("wallAD"), graph.V<AnalyticalPanel>("wallCF") }, "TH20"));
+            graph.Node("thicknessTH20", () => Pick(new UI.ThicknessPanel(), "TH20"));
+            graph.Node("thickness", () => AnalyticalPanel.SetThicknessByName(new List<AnalyticalPanel> { graph.V<AnalyticalPanel>("wallAD"), graph.V<AnalyticalPanel>("wallCF") }, graph.V<string>("thicknessTH20")));
             // 5. load cases; 6. loads of each kind
-            graph.Node("dead", () => LoadCase.ByNature("Dead", "DL1"));
-            graph.Node("live", () => LoadCase.ByNature("Live", "LL1"));
+            graph.Node("caseType", () => Pick(new UI.CaseType(), null));
+            graph.Node("natureDead", () => Pick(new UI.CaseNature(), "Dead"));
+            graph.Node("natureLive", () => Pick(new UI.CaseNature(), "Live"));
+            graph.Node("dead", () => LoadCase.ByNatureAndType(graph.V<string>("natureDead"), graph.V<string>("caseType"), "DL1"));
+            graph.Node("live", () => LoadCase.ByNature(graph.V<string>("natureLive"), "LL1"));
+            graph.Node("systemGlobal", () => Pick(new UI.LoadCoordinateSystem(), "Global"));
             graph.Node("selfWeight", () => SelfWeightLoad.CreateSelfWeightLoad(graph.V<LoadCase>("dead"), 1));
             graph.Node("wind", () => NodalLoad.ByNodes(new List<AnalyticalNode> { graph.V<AnalyticalNode>("nB") }, graph.V<LoadCase>("live"), fx: 10000));
-            graph.Node("roof", () => UniformMemberLoad.ByBars(graph.V<List<AnalyticalBar>>("beams"), graph.V<LoadCase>("live"), fz: -5000));
+            graph.Node("roof", () => UniformMemberLoad.ByBars(graph.V<List<AnalyticalBar>>("beams"), graph.V<LoadCase>("live"), fz: -5000, coordinateSystem: graph.V<string>("systemGlobal")));
             graph.Node("pressure", () => UniformSurfaceLoad.ByPanels(new List<AnalyticalPanel> { graph.V<AnalyticalPanel>("wallAD") }, graph.V<LoadCase>("live"), fy: -1000));
             // 7. the model; 8. the analysis
             graph.Node("model", () => ElementsComposer.ByElements(
@@ -106,7 +119,11 @@ namespace DynamoForRobotExample
             graph.Node("cases", () => ((IEnumerable)graph.V<Dictionary<string, object>>("analysis")["loadCases"]).OfType<LoadCase>().Select(c => c.Id).OrderBy(id => id).ToList());
             Func<AnalyticalBar> beam = () => graph.V<List<AnalyticalBar>>("bars").First(b => b.Id == graph.V<AnalyticalBar>("beamBD").Id);
             Func<int> live = () => graph.V<LoadCase>("live").Id;
-            graph.Node("forces.GetMaxValue", () => BarForces.GetMaxValue("MY", beam(), live()));
+            graph.Node("forceMY", () => Pick(new UI.BarForces(), "MY"));
+            graph.Node("displacementUX", () => Pick(new UI.BarDisplacements(), "UX"));
+            graph.Node("stressDefault", () => Pick(new UI.BarStress(), null));
+            graph.Node("reactionFZ", () => Pick(new UI.NodeReactions(), "FZ"));
+            graph.Node("forces.GetMaxValue", () => BarForces.GetMaxValue(graph.V<string>("forceMY"), beam(), live()));
             graph.Node("forces.GetMinValue", () => BarForces.GetMinValue("MY", beam(), live()));
             graph.Node("forces.GetMaxValuesList", () => BarForces.GetMaxValuesList("FX", graph.V<List<AnalyticalBar>>("bars"), graph.V<List<int>>("cases")));
             graph.Node("forces.GetMinValuesList", () => BarForces.GetMinValuesList("FX", graph.V<List<AnalyticalBar>>("bars"), graph.V<List<int>>("cases")));
@@ -114,7 +131,7 @@ namespace DynamoForRobotExample
             graph.Node("forces.GetExtremeValuesAndPositions", () => BarForces.GetExtremeValuesAndPositions("MY", beam(), live()));
             graph.Node("forces.GetValueAt", () => BarForces.GetValueAt("MY", beam(), live(), 0.5));
             graph.Node("forces.GetValuesAt", () => BarForces.GetValuesAt(beam(), live(), 0));
-            graph.Node("displacements.GetMaxValue", () => BarDisplacements.GetMaxValue("UX", beam(), live()));
+            graph.Node("displacements.GetMaxValue", () => BarDisplacements.GetMaxValue(graph.V<string>("displacementUX"), beam(), live()));
             graph.Node("displacements.GetMinValue", () => BarDisplacements.GetMinValue("UZ", beam(), live()));
             graph.Node("displacements.GetMaxValuesList", () => BarDisplacements.GetMaxValuesList("UX", graph.V<List<AnalyticalBar>>("bars"), graph.V<List<int>>("cases")));
             graph.Node("displacements.GetMinValuesList", () => BarDisplacements.GetMinValuesList("UZ", graph.V<List<AnalyticalBar>>("bars"), graph.V<List<int>>("cases")));
@@ -122,7 +139,7 @@ namespace DynamoForRobotExample
             graph.Node("displacements.GetExtremeValuesAndPositions", () => BarDisplacements.GetExtremeValuesAndPositions("UZ", beam(), live()));
             graph.Node("displacements.GetValueAt", () => BarDisplacements.GetValueAt("UZ", beam(), live(), 0.5));
             graph.Node("displacements.GetValuesAt", () => BarDisplacements.GetValuesAt(beam(), live(), 0.5));
-            graph.Node("stresses.GetMaxValue", () => BarStresses.GetMaxValue("Smax", beam(), live()));
+            graph.Node("stresses.GetMaxValue", () => BarStresses.GetMaxValue(graph.V<string>("stressDefault"), beam(), live()));
             graph.Node("stresses.GetMinValue", () => BarStresses.GetMinValue("Smin", beam(), live()));
             graph.Node("stresses.GetMaxValuesList", () => BarStresses.GetMaxValuesList("Smax", graph.V<List<AnalyticalBar>>("bars"), graph.V<List<int>>("cases")));
             graph.Node("stresses.GetMinValuesList", () => BarStresses.GetMinValuesList("Smin", graph.V<List<AnalyticalBar>>("bars"), graph.V<List<int>>("cases")));
@@ -130,7 +147,7 @@ namespace DynamoForRobotExample
             graph.Node("stresses.GetExtremeValuesAndPositions", () => BarStresses.GetExtremeValuesAndPositions("Smax", beam(), live()));
             graph.Node("stresses.GetValueAt", () => BarStresses.GetValueAt("FXSX", beam(), live(), 0.5));
             graph.Node("stresses.GetValuesAt", () => BarStresses.GetValuesAt(beam(), live(), 0.5));
-            graph.Node("reactions.GetMaxValue", () => NodeReactions.GetMaxValue("FZ", graph.V<List<AnalyticalNode>>("supports").OfType<object>().ToList(), graph.V<List<int>>("cases")));
+            graph.Node("reactions.GetMaxValue", () => NodeReactions.GetMaxValue(graph.V<string>("reactionFZ"), graph.V<List<AnalyticalNode>>("supports").OfType<object>().ToList(), graph.V<List<int>>("cases")));
             graph.Node("reactions.GetMinValue", () => NodeReactions.GetMinValue("FX", graph.V<List<AnalyticalNode>>("supports").OfType<object>().ToList(), graph.V<List<int>>("cases")));
             graph.Node("reactions.GetValue", () => NodeReactions.GetValue("FZ", graph.V<List<AnalyticalNode>>("supports")[0], live()));
             graph.Node("reactions.GetValues", () => NodeReactions.GetValues(graph.V<List<AnalyticalNode>>("supports")[2], live()));
@@ -158,16 +175,27 @@ namespace DynamoForRobotExample
             return graph.Failed;
         }
 
+        /// <summary>A drop-down node (001) as Dynamo runs it: the user's pick (none: the node's own selection), the node's
+        /// output AST, and the string that it assigns to the node's output.</summary>
+        static string Pick(DSDropDownBase node, string item)
+        {
+            if (item != null)
+                node.SelectedIndex = node.Items.Select(i => i.Name).ToList().IndexOf(item);
+            var assignment = (BinaryExpressionNode)node.BuildOutputAst(new List<AssociativeNode>()).Single();
+            Console.WriteLine("  {0} drop-down, port '{1}', items [{2}]: {3}", node.GetType().Name, node.OutPorts[0].Name,
+                string.Join(", ", node.Items.Select(i => i.Name)), assignment);
+            return ((StringNode)assignment.RightNode).Value;
+        }
+
         /// <summary>Loads the package's assemblies from its folder, as Dynamo's package loader does.</summary>
-        static void LoadPackage(string folder)
+        static void LoadPackage(string folder, string library = "DynamoSimulationRSA.dll")
         {
             AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
             {
                 var path = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
                 return File.Exists(path) ? Assembly.LoadFrom(path) : null;
             };
-            var library = Assembly.LoadFrom(Path.Combine(folder, "DynamoSimulationRSA.dll"));
-            Console.WriteLine("Package loaded: " + library.Location);
+            Console.WriteLine("Package loaded: " + Assembly.LoadFrom(Path.Combine(folder, library)).Location);
         }
 
         /// <summary>The graph: its nodes in the order Dynamo runs them, each with its own call site.</summary>

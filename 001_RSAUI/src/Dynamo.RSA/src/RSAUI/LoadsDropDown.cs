@@ -1,6 +1,5 @@
 using Autodesk.DesignScript.Runtime;
 using CoreNodeModels;
-using Dynamo.Engine;
 using Dynamo.Graph.Nodes;
 using DynamoServices;
 using Newtonsoft.Json;

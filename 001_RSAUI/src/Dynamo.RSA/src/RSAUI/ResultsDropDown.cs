@@ -37,7 +37,7 @@ namespace DynamoSimulation.RSA.UI
             if (!Initialized) { return SelectionState.Restore; }
             Items.Clear();
             PostPopulateItems();
-            if (Items.Count == 0) { SelectedIndex = 0; }
+            if (SelectedIndex == -1) { SelectedIndex = 0; }
             return SelectionState.Done;
         }
 
@@ -86,7 +86,7 @@ namespace DynamoSimulation.RSA.UI
     [IsDesignScriptCompatible]
     public class BarDisplacements : ResultsDropDown
     {
-        public BarDisplacements() : base(2, " Displacement")
+        public BarDisplacements() : base(2, "Displacement")
         { }
 
         [JsonConstructor]
