@@ -200,7 +200,7 @@ namespace GeometryKernel
         public double RadiusRatio { get { return endRadius / startRadius; } }
         public double Radius { get { return startRadius; } }
         public double Height { get { return (end - start).Length; } }
-        public VectorShape Axis { get { return new VectorShape((end - start).Unit); } }
+        public VectorShape Axis { get { return new VectorShape(end - start); } }
 
         public double Area
         {

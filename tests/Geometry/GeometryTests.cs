@@ -131,7 +131,7 @@ namespace Tests.Geometry
             Assert.Equal(2 * Math.PI, cylinder.Volume, 9);
 
             Cylinder standing = Cylinder.ByRadiusHeight(CoordinateSystem.ByOrigin(1, 1, 1), 0.5, 4);
-            Assert.True(standing.Axis.IsAlmostEqualTo(Vector.ZAxis()));
+            Assert.True(standing.Axis.IsAlmostEqualTo(Vector.ByCoordinates(0, 0, 4)));
             Near(Pt(1, 1, 5), standing.EndPoint);
         }
 
