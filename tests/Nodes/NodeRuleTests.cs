@@ -79,6 +79,20 @@ namespace Tests.Nodes
         }
 
         [Fact]
+        public void SurfaceLoad_NamesThePanelsWhenNoneAreGiven()
+        {
+            using (var ws = new Workspace())
+            {
+                ws.Run(() =>
+                {
+                    var live = At("live", () => LoadCase.ByNature("Live", "LL"));
+                    var missing = Assert.Throws<ArgumentNullException>(() => At("surface", () => UniformSurfaceLoad.ByPanels(null, live, fz: -300)));
+                    Assert.Equal(string.Format(Resources.Error0018, Resources.LocalNameForAnalyticalPanels), missing.ParamName);
+                });
+            }
+        }
+
+        [Fact]
         public void ElementsComposer_RefusesWrongTypesAndASecondSelfWeight()
         {
             using (var ws = new Workspace())

@@ -175,7 +175,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             string coordinateSystem = "Global")
         {
             if (loadCase == null) throw new ArgumentNullException(string.Format(Properties.Resources.Error0018, Properties.Resources.LocalNameForLoadCases));
-            if (analyticalPanels == null) throw new ArgumentNullException(string.Format(Properties.Resources.Error0018, Properties.Resources.LocalNameForAnalyticalBars));
+            if (analyticalPanels == null) throw new ArgumentNullException(string.Format(Properties.Resources.Error0018, Properties.Resources.LocalNameForAnalyticalPanels));
 
             List<double> tempValues = new List<double>() { fx, fy, fz };
             var tempCoordinateSystem = LoadCoordinateSystemType.Global;
