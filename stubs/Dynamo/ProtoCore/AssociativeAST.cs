@@ -1,5 +1,5 @@
 // Stand-in for Dynamo's DesignScript AST (ProtoCore.AST.AssociativeAST), as the drop-down nodes of 001 build it:
-// a string literal assigned to the node's output identifier.
+// a string literal, or null, assigned to the node's output identifier.
 namespace ProtoCore.AST.AssociativeAST
 {
     public abstract class AssociativeNode
@@ -19,6 +19,11 @@ namespace ProtoCore.AST.AssociativeAST
         public override string ToString() => "\"" + Value + "\"";
     }
 
+    public class NullNode : AssociativeNode
+    {
+        public override string ToString() => "null";
+    }
+
     /// <summary>An assignment: LeftNode = RightNode.</summary>
     public class BinaryExpressionNode : AssociativeNode
     {
@@ -30,6 +35,8 @@ namespace ProtoCore.AST.AssociativeAST
     public static class AstFactory
     {
         public static StringNode BuildStringNode(string str) => new StringNode { Value = str };
+
+        public static NullNode BuildNullNode() => new NullNode();
 
         public static BinaryExpressionNode BuildAssignment(AssociativeNode lhs, AssociativeNode rhs)
             => new BinaryExpressionNode { LeftNode = lhs, RightNode = rhs };

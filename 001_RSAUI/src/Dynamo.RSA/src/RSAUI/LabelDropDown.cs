@@ -71,7 +71,8 @@ namespace DynamoSimulation.RSA.UI
         /// <returns></returns>
         public override IEnumerable<AssociativeNode> BuildOutputAst(List<AssociativeNode> inputAstNodes)
         {
-            var itemStr = AstFactory.BuildStringNode(Items[SelectedIndex].Item.ToString());
+            var item = (SelectedIndex >= 0 && SelectedIndex < Items.Count) ? Items[SelectedIndex].Item : null;
+            var itemStr = item == null ? (AssociativeNode)AstFactory.BuildNullNode() : AstFactory.BuildStringNode(item.ToString());
             var itemAssign = AstFactory.BuildAssignment(AstIdentifierForPreview, itemStr);
 
             return new[] { itemAssign };
