@@ -616,6 +616,7 @@ namespace DynamoSimRSASync.Utils
             ElementsToAdd.Clear();
             ElementsToModify.Clear();
             ElementsToRemove.Clear();
+            SelfWeightLoadsToCreate.Clear();
             return !isError;
 
         }
