@@ -266,7 +266,10 @@ namespace DynamoSimRSASync.Utils
               }
               log.Text = Properties.Resources.Error0040;
             }
-            RSANodes.SetLabel(nodesSelection, (IRobotLabelType)labelType, name);
+            if (name == "None")
+              RSANodes.RemoveLabel(nodesSelection, (IRobotLabelType)labelType);
+            else
+              RSANodes.SetLabel(nodesSelection, (IRobotLabelType)labelType, name);
             break;
 
           case ElementType.Panel:
@@ -377,12 +380,12 @@ namespace DynamoSimRSASync.Utils
         return false;
       if (SyncLabelsDictByString.ContainsKey(lab_type))
       {
-        AddIdToLabelName(item, lab_type, "");
+        AddIdToLabelName(item, lab_type, "None");
       }
       else
       {
         SyncLabelsDictByString.Add(lab_type, new Dictionary<string, List<IAnalyticalObject>>());
-        AddIdToLabelName(item, lab_type, "");
+        AddIdToLabelName(item, lab_type, "None");
       }
       return true;
     }
