@@ -13,7 +13,7 @@ namespace DynamoSimulation.Util.Helpers
                 foreach (var item in toFlat)
                 {
                     var eachItem = item as IEnumerable;
-                    if (eachItem != null) flatList.AddRange(Flatten(eachItem));    
+                    if (eachItem != null && !(item is string)) flatList.AddRange(Flatten(eachItem));    
                     else         
                         flatList.Add(item);
                     }
