@@ -21,7 +21,7 @@ namespace Autodesk.DesignScript.Geometry
 
         internal static PolySurface Wrap(Interfaces.IPolySurfaceEntity host, bool persist = true)
         {
-            return Wrap(host as Interfaces.IGeometryEntity, persist: false) as PolySurface;
+            return Wrap(host as Interfaces.IGeometryEntity, persist) as PolySurface;
         }
 
         internal static PolySurface[] Wrap(Interfaces.IPolySurfaceEntity[] hosts, bool persist = true)
