@@ -29,7 +29,7 @@ namespace Autodesk.DesignScript.Geometry.TSpline
 
         internal static TSplineSurface Wrap(ITSplineSurfaceEntity host, bool persist = true)
         {
-            return Geometry.Wrap(host as IGeometryEntity, false, null) as TSplineSurface;
+            return Geometry.Wrap(host as IGeometryEntity, persist, null) as TSplineSurface;
         }
 
         internal static TSplineSurface[] Wrap(ITSplineSurfaceEntity[] hosts, bool persist = true)
