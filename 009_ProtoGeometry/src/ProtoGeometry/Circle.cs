@@ -28,7 +28,7 @@ namespace Autodesk.DesignScript.Geometry
 
         internal static Circle Wrap(ICircleEntity host, bool persist = true)
         {
-            return Geometry.Wrap(host, false) as Circle;
+            return Geometry.Wrap(host, persist) as Circle;
         }
 
         internal static Circle[] Wrap(ICircleEntity[] hosts, bool persist = true)
