@@ -124,8 +124,8 @@ namespace DynamoSimulation.RSA.AnalyticalModel
                     else
                     {
                         output = new AnalyticalBar(start, end);
-                        start.NumberOfRef++;
-                        end.NumberOfRef++;
+                        if (source.IStartNode.Id != start.Id) source.StartNode.NumberOfRef++; else start.NumberOfRef++;
+                        if (source.IEndNode.Id != end.Id) source.EndNode.NumberOfRef++; else end.NumberOfRef++;
                         SimPluginCore.CurrentInstance.SyncStructureUtils.AddObjectToSyncQueue(output, source);
                     }
                 }
