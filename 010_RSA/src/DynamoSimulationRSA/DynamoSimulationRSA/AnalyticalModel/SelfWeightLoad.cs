@@ -121,8 +121,6 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             Values = item.Values;
             GravityCoefficient = item.GravityCoefficient;
             GravityForWholeStructure = item.GravityForWholeStructure;
-
-            ILoadCase.LoadsList.Add(this);
         }
 
         private void Update(LoadCase loadCase, double gravityCoefficient, bool gravityForWholeStructure = true, List<AnalyticalBar> analyticalBars = null, List<AnalyticalPanel> analyticalPanels = null)
@@ -149,8 +147,6 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             Values[0] = Values[1] = 0;
             Values[2] = gravityCoefficient;
             GravityForWholeStructure = gravityForWholeStructure;
-
-            ILoadCase.LoadsList.Add(this);
         }
 
         /// <summary>
