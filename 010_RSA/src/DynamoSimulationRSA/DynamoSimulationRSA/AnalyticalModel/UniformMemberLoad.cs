@@ -118,7 +118,9 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
                     }
                     else
                     {
-                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(new UniformMemberLoad(uniformMemberLoad));
+                        var removedLoad = new UniformMemberLoad(uniformMemberLoad);
+                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(removedLoad);
+                        removedLoad.ILoadCase.LoadsList.Remove(removedLoad);
                         uniformMemberLoad.Update(analyticalBars, loadCase, values, coordinateSystem);
                         SimPluginCore.CurrentInstance.SyncStructureUtils.AddLoadToSyncQueue(uniformMemberLoad);
                     }
