@@ -125,6 +125,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
         [IsVisibleInDynamoLibrary(false)]
         internal LoadCase()
         {
+            LoadsList = new List<IAnalyticalObject>();
             CaseNature = "Dead";
             CaseName = "Self-Weight";
             NextLoadId = 1;
