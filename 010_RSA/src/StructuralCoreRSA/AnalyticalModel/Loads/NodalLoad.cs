@@ -153,7 +153,9 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
                     }
                     else
                     {
-                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(new NodalLoad(nodalLoad));
+                        NodalLoad removedLoad = new NodalLoad(nodalLoad);
+                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(removedLoad);
+                        removedLoad.ILoadCase.LoadsList.Remove(removedLoad);
 
                         nodalLoad.Update(analyticalNodes, loadCase, values);
 
