@@ -20,7 +20,7 @@ namespace Autodesk.DesignScript.Geometry
 
         internal static Rectangle Wrap(Interfaces.IRectangleEntity host, bool persist = true)
         {
-            return Wrap(host as Interfaces.IGeometryEntity, persist: false) as Rectangle;
+            return Wrap(host as Interfaces.IGeometryEntity, persist) as Rectangle;
         }
 
         internal static Rectangle[] Wrap(Interfaces.IRectangleEntity[] hosts, bool persist = true)

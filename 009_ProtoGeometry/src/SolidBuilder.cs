@@ -22,7 +22,7 @@ namespace Autodesk.DesignScript.Geometry
 
         internal static Solid Wrap(Interfaces.ISolidEntity host, bool persist = true)
         {
-            return Wrap(host as Interfaces.IGeometryEntity, persist: false) as Solid;
+            return Wrap(host as Interfaces.IGeometryEntity, persist) as Solid;
         }
 
         internal static Solid[] Wrap(Interfaces.ISolidEntity[] hosts, bool persist = true)

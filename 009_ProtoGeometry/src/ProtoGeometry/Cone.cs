@@ -28,7 +28,7 @@ namespace Autodesk.DesignScript.Geometry
 
         internal static Cone Wrap(IConeEntity host, bool persist = true)
         {
-            return Geometry.Wrap(host, false) as Cone;
+            return Geometry.Wrap(host, persist) as Cone;
         }
 
         internal static Cone[] Wrap(IConeEntity[] hosts, bool persist = true)

@@ -29,7 +29,7 @@ namespace Autodesk.DesignScript.Geometry.TSpline
 
         internal static TSplineTopology Wrap(ITSplineTopologyEntity host, bool persist = true)
         {
-            return Geometry.Wrap(host, false, null) as TSplineTopology;
+            return Geometry.Wrap(host, persist, null) as TSplineTopology;
         }
 
         internal static TSplineTopology[] Wrap(ITSplineTopologyEntity[] hosts, bool persist = true)

@@ -43,7 +43,7 @@ namespace Autodesk.DesignScript.Geometry
 
         internal static Curve Wrap(Autodesk.DesignScript.Interfaces.ICurveEntity host, bool persist = true)
         {
-            return Geometry.Wrap(host, false, null) as Curve;
+            return Geometry.Wrap(host, persist, null) as Curve;
         }
 
         internal static Curve[] Wrap(Autodesk.DesignScript.Interfaces.ICurveEntity[] hosts, bool persist = true)
