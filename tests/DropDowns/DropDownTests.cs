@@ -72,6 +72,8 @@ namespace Tests.DropDowns
         [Fact]
         public void LabelDropDowns_ListTheLabelsRobotHolds_AndGiveThemToTheLabelNodes()
         {
+            // Robot closed: no labels, the node's output is null.
+            Assert.IsType<NullNode>(((BinaryExpressionNode)new Support().BuildOutputAst(new List<AssociativeNode>()).Single()).RightNode);
             using (var ws = new Workspace())
             {
                 ws.Run(() =>

@@ -78,6 +78,18 @@ namespace Tests.Nodes
                 Assert.Equal(new[] { "0 0 0-0 0 3", "0 0 3-4 0 3", "4 0 3-4 0 0", "4 0 3-8 0 3", "8 0 3-8 0 0", "2 0 0--2 0 0" },
                     Model<IAnalyticalBar>().Select(b => nodes[b.IStartNode.Id] + "-" + nodes[b.IEndNode.Id]));
                 Assert.Equal(8, nodes.Count);
+
+                // A second node takes the bar 0 0 3-4 0 3 and moves its end; the bar stays where its first node has it,
+                // also when the other bars then leave its end.
+                ws.Run(() => At("b6", () => AnalyticalBar.ByPoints(P(0, 0, 3), P(4, 0, 3))));
+                ws.Run(() => At("b6", () => AnalyticalBar.ByPoints(P(0, 0, 3), P(4, 0, 4))));
+                ws.Run(() =>
+                {
+                    At("b3", () => AnalyticalBar.ByLine(L(P(4, 0, 2), P(4, 0, 0))));
+                    At("b4", () => AnalyticalBar.ByLines(Of(L(P(4, 0, 5), P(8, 0, 3)), L(P(8, 0, 3), P(8, 0, 0)))));
+                });
+                nodes = Model<IAnalyticalNode>().ToDictionary(n => n.Id, Xyz);
+                Assert.Contains("0 0 3-4 0 3", Model<IAnalyticalBar>().Select(b => nodes[b.IStartNode.Id] + "-" + nodes[b.IEndNode.Id]));
             }
         }
 
@@ -152,24 +164,36 @@ namespace Tests.Nodes
         {
             using (var ws = new Workspace())
             {
+                AnalyticalBar bar = null;
+                LoadCase dead = null, live = null;
                 ws.Run(() =>
                 {
-                    var bar = At("bar", () => AnalyticalBar.ByPoints(P(0, 0, 0), P(4, 0, 0)));
+                    bar = At("bar", () => AnalyticalBar.ByPoints(P(0, 0, 0), P(4, 0, 0)));
                     var slab = At("slab", () => AnalyticalPanel.BySurface(Rectangle.ByCornerPoints(P(0, 0, 0), P(4, 0, 0), P(4, 4, 0), P(0, 4, 0)).Patch()));
-                    var dead = At("dead", () => LoadCase.ByNature("Dead", "DL"));
-                    var live = At("live", () => LoadCase.ByNature("Live", "LL"));
+                    dead = At("dead", () => LoadCase.ByNature("Dead", "DL"));
+                    live = At("live", () => LoadCase.ByNature("Live", "LL"));
                     At("weight", () => SelfWeightLoad.CreateSelfWeightLoad(dead, 1.5));
                     At("nodal", () => NodalLoad.ByNodes(Of(bar.EndNode), live, fz: -1000, my: 50));
                     At("member", () => UniformMemberLoad.ByBars(Of(bar), live, fy: -2000, coordinateSystem: "Local"));
                     At("surface", () => UniformSurfaceLoad.ByPanels(Of(slab), live, fz: -300));
                 });
                 var weight = (RobotLoadRecord)((RobotSimpleCase)Engine.RSACases.Get(1)).Records.Get(1);
-                var live = ((RobotSimpleCase)Engine.RSACases.Get(2)).Records;
-                var records = Enumerable.Range(1, live.Count).Select(i => (RobotLoadRecord)live.Get(i)).ToList();
+                var liveRecords = ((RobotSimpleCase)Engine.RSACases.Get(2)).Records;
+                var records = Enumerable.Range(1, liveRecords.Count).Select(i => (RobotLoadRecord)liveRecords.Get(i)).ToList();
                 Assert.Equal(new[] { IRobotLoadRecordType.I_LRT_NODE_FORCE, IRobotLoadRecordType.I_LRT_BAR_UNIFORM, IRobotLoadRecordType.I_LRT_UNIFORM }, records.Select(r => r.Type).ToArray());
                 Assert.Equal(new[] { -1000.0, 50, -2000, 1, -300 }, new[] { records[0].GetValue(2), records[0].GetValue(4), records[1].GetValue(1), records[1].GetValue(11), records[2].GetValue(2) });
                 Assert.Equal(IRobotLoadRecordType.I_LRT_BAR_DEAD, weight.Type);
                 Assert.Equal(1.5, weight.GetValue(3));
+
+                // Run again with the nodal and member loads moved to the dead case: each case lists each of its loads once.
+                ws.Run(() =>
+                {
+                    At("weight", () => SelfWeightLoad.CreateSelfWeightLoad(dead, 2));
+                    At("nodal", () => NodalLoad.ByNodes(Of(bar.EndNode), dead, fz: -1000, my: 50));
+                    At("member", () => UniformMemberLoad.ByBars(Of(bar), dead, fy: -2000, coordinateSystem: "Local"));
+                });
+                Assert.Equal(new[] { typeof(SelfWeightLoad), typeof(NodalLoad), typeof(UniformMemberLoad) }, dead.LoadsList.Select(load => load.GetType()));
+                Assert.Equal(new[] { typeof(UniformSurfaceLoad) }, live.LoadsList.Select(load => load.GetType()));
             }
         }
 

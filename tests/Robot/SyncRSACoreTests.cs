@@ -144,6 +144,9 @@ namespace Tests.Robot
                 labels.SetLabels(many, 0, "Pinned");
                 Assert.True(((AnalyticalAttributesUtils)labels).SyncLabels());
                 Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, core.ObjectUtils.GetCurrentLabels()[0]["Pinned"]);
+                labels.SetLabels(many, 0, "None");
+                Assert.True(((AnalyticalAttributesUtils)labels).SyncLabels());
+                Assert.False(core.ObjectUtils.GetCurrentLabels()[0].ContainsKey("Pinned"));
             }
         }
 
@@ -188,6 +191,13 @@ namespace Tests.Robot
                 Assert.Equal(new[] { 3, 1 }, current.Select(c => c.LoadsList.Count));
                 Assert.Equal("I_CN_EXPLOATATION", current[0].CaseNature);
                 Assert.Equal(3, core.LoadsUtils.GetNextFreeID()[typeof(ILoadCase)]);
+
+                // A self weight queued by case id is made once: the next sync, which removes its case, does not make it again.
+                core.LoadsUtils.AddSelfWeightToSync(2, 1.3);
+                Assert.True(((LoadsUtils)core.LoadsUtils).SyncLoads());
+                Assert.Equal(1.3, weight.GetValue(3));
+                core.LoadsUtils.RemoveLoadToSync(dead);
+                Assert.True(((LoadsUtils)core.LoadsUtils).SyncLoads());
             }
         }
 
