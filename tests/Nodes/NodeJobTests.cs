@@ -17,7 +17,7 @@ using static Tests.Nodes.Workspace;
 
 namespace Tests.Nodes
 {
-    /// <summary>The node library's jobs (issue 6, 1-10), each through a graph run as the start runs it.</summary>
+    /// <summary>The node library's jobs, each through a graph run as the start runs it.</summary>
     public class NodeJobTests
     {
         internal static Point P(double x, double y, double z) => Point.ByCoordinates(x, y, z);
