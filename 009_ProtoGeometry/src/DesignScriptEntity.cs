@@ -33,7 +33,7 @@ namespace Autodesk.DesignScript.Geometry
         internal EntityTags Tags { get; private set; }
 
         /// <summary>
-        /// Throws when a length, in kernel units, is beyond what the kernel models.
+        /// Throws when a length, given in Dynamo's units (callers check before they divide by scaleFactor), is beyond what the kernel models.
         /// </summary>
         internal static void CheckArgsForAsmExtents(List<double> values)
         {
