@@ -1,6 +1,8 @@
 using Autodesk.DesignScript.Runtime;
 using CoreNodeModels;
 using Dynamo.Graph.Nodes;
+using DynamoSimulation.RSA.AnalyticalModel;
+using DynamoSimulation.RSA.Utils;
 using Newtonsoft.Json;
 using ProtoCore.AST.AssociativeAST;
 using System;
@@ -86,12 +88,12 @@ namespace DynamoSimulation.RSA.UI
     [IsDesignScriptCompatible]
     public class Support : LabelDropDown
     {
-        public Support() : base(0, "Support")
+        public Support() : base((int)NodeLabelComponents.SupportType, "Support")
         {
         }
 
         [JsonConstructor]
-        public Support(IEnumerable<PortModel> inPorts, IEnumerable<PortModel> outPorts) : base(0, "Support", inPorts, outPorts)
+        public Support(IEnumerable<PortModel> inPorts, IEnumerable<PortModel> outPorts) : base((int)NodeLabelComponents.SupportType, "Support", inPorts, outPorts)
         {
         }
     }
@@ -102,13 +104,13 @@ namespace DynamoSimulation.RSA.UI
     [IsDesignScriptCompatible]
     public class SectionBar : LabelDropDown
     {
-        public SectionBar() : base(3, "Section")
+        public SectionBar() : base((int)LabelType.Section_2D, "Section")
         {
         }
 
         [JsonConstructor]
         public SectionBar(IEnumerable<PortModel> inPorts,
-            IEnumerable<PortModel> outPorts) : base(3, "Section", inPorts, outPorts)
+            IEnumerable<PortModel> outPorts) : base((int)LabelType.Section_2D, "Section", inPorts, outPorts)
         {
         }
     }
@@ -119,13 +121,13 @@ namespace DynamoSimulation.RSA.UI
     [IsDesignScriptCompatible]
     public class ReleaseBar : LabelDropDown
     {
-        public ReleaseBar() : base(4, "Release")
+        public ReleaseBar() : base((int)LabelType.Release, "Release")
         {
         }
 
         [JsonConstructor]
         public ReleaseBar(IEnumerable<PortModel> inPorts,
-            IEnumerable<PortModel> outPorts) : base(4, "Release", inPorts, outPorts)
+            IEnumerable<PortModel> outPorts) : base((int)LabelType.Release, "Release", inPorts, outPorts)
         {
         }
     }
@@ -136,13 +138,13 @@ namespace DynamoSimulation.RSA.UI
     [IsDesignScriptCompatible]
     public class ThicknessPanel : LabelDropDown
     {
-        public ThicknessPanel() : base(11, "Thickness")
+        public ThicknessPanel() : base((int)PanelLabelComponents.PanelThickness, "Thickness")
         {
         }
 
         [JsonConstructor]
         public ThicknessPanel(IEnumerable<PortModel> inPorts,
-            IEnumerable<PortModel> outPorts) : base(11, "Thickness", inPorts, outPorts)
+            IEnumerable<PortModel> outPorts) : base((int)PanelLabelComponents.PanelThickness, "Thickness", inPorts, outPorts)
         {
         }
     }
@@ -153,13 +155,13 @@ namespace DynamoSimulation.RSA.UI
     [IsDesignScriptCompatible]
     public class Material : LabelDropDown
     {
-        public Material() : base(8, "Material")
+        public Material() : base((int)LabelType.Material, "Material")
         {
         }
 
         [JsonConstructor]
         public Material(IEnumerable<PortModel> inPorts,
-            IEnumerable<PortModel> outPorts) : base(8, "Material", inPorts, outPorts)
+            IEnumerable<PortModel> outPorts) : base((int)LabelType.Material, "Material", inPorts, outPorts)
         {
         }
     }

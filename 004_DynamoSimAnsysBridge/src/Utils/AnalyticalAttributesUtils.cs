@@ -48,21 +48,21 @@ namespace DynamoSimRSASync.Utils
       switch (labelType)
       {
         case ((int)IRobotLabelType.I_LT_BAR_SECTION):
-        case 4:
-        case 5:
-        case 6:
-        case 8:
-        case 16:
+        case ((int)IRobotLabelType.I_LT_BAR_RELEASE):
+        case ((int)IRobotLabelType.I_LT_BAR_OFFSET):
+        case ((int)IRobotLabelType.I_LT_BAR_CABLE):
+        case ((int)IRobotLabelType.I_LT_BAR_MATERIAL):
+        case ((int)IRobotLabelType.I_LT_MEMBER_TYPE):
           return ElementType.Bar;
 
         case ((int)IRobotLabelType.I_LT_NODE_SUPPORT):
-        case 1:
-        case 2:
-        case 15:
+        case ((int)IRobotLabelType.I_LT_NODE_RELEASE):
+        case ((int)IRobotLabelType.I_LT_NODE_COMPATIBILITY):
+        case ((int)IRobotLabelType.I_LT_NODE_RIGID_LINK):
           return ElementType.Node;
 
-        case 11:
-        case 12:
+        case ((int)IRobotLabelType.I_LT_PANEL_THICKNESS):
+        case ((int)IRobotLabelType.I_LT_PANEL_REINFORCEMENT):
           return ElementType.Panel;
 
         default:
@@ -310,7 +310,7 @@ namespace DynamoSimRSASync.Utils
       {
         return false;
       }
-      if ((labelType == (int)IRobotLabelType.I_LT_NODE_SUPPORT) || (labelType == 12))
+      if ((labelType == (int)IRobotLabelType.I_LT_NODE_SUPPORT) || (labelType == (int)IRobotLabelType.I_LT_PANEL_REINFORCEMENT))
       {
         if (name == "None")
           return true;

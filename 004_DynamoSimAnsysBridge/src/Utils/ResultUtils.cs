@@ -342,7 +342,7 @@ namespace DynamoSimRSASync.Utils
         {
             RobotExtremeParams extremeParams = new RobotExtremeParams
             {
-                BarDivision = 11
+                BarDivision = SyncRSACore.NumberOfDivisions
             };
             extremeParams.Selection.Set(IRobotObjectType.I_OT_BAR, Helpers.SetBarsSelection(ids));
             extremeParams.Selection.Set(IRobotObjectType.I_OT_CASE, Helpers.SetCasesSelection(loadCases));
@@ -354,7 +354,7 @@ namespace DynamoSimRSASync.Utils
         {
             RobotExtremeParams extremeParams = new RobotExtremeParams
             {
-                BarDivision = 11
+                BarDivision = SyncRSACore.NumberOfDivisions
             };
             extremeParams.Selection.Set(IRobotObjectType.I_OT_NODE, Helpers.SetNodesSelection(ids));
             extremeParams.Selection.Set(IRobotObjectType.I_OT_CASE, Helpers.SetCasesSelection(loadCases));

@@ -4,6 +4,7 @@ using DynamoSimInterfaces.Model.Loads;
 using DynamoSimulation;
 using DynamoSimulation.RSA.AnalyticalModel;
 using DynamoSimulation.RSA.AnalyticalModel.Loads;
+using DynamoSimulation.RSA.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -87,13 +88,13 @@ namespace DynamoSimulation.Util
         private void ValidateAnySupport()
         {
             // Get all supports from labels
-            var labeledNodes = SimPluginCore.CurrentInstance.SyncStructureUtils.GetLabelsToSetInfo().Where(s => s.Item2 == 0);
+            var labeledNodes = SimPluginCore.CurrentInstance.SyncStructureUtils.GetLabelsToSetInfo().Where(s => s.Item2 == (int)NodeLabelComponents.SupportType);
             var nodeSupportLabels = labeledNodes.SelectMany(s => s.Item1.Select(el => new { nodeId = el, supportName = s.Item3})).Distinct();
             var labeledSupportNodes = nodeSupportLabels.Where(s => s.supportName != "None").Select(s => s.nodeId);
             var labeledWithoutSupportNodes = nodeSupportLabels.Where(s => s.supportName == "None").Select(s => s.nodeId);
 
             // Get all supports from robot labels
-            var robotSupporLabeleds = SimPluginCore.CurrentInstance.SyncStructureUtils.GetRobotLabelsInfo()[0].SelectMany(s => s.Value.Select(e => e));
+            var robotSupporLabeleds = SimPluginCore.CurrentInstance.SyncStructureUtils.GetRobotLabelsInfo()[(int)NodeLabelComponents.SupportType].SelectMany(s => s.Value.Select(e => e));
 
             // Get all supports
             var robotSupports = robotSupporLabeleds.Except(labeledWithoutSupportNodes);
@@ -115,9 +116,9 @@ namespace DynamoSimulation.Util
         private void ValidateBarSection()
         {
             // Get all bars with sections
-            var labeledBars = SimPluginCore.CurrentInstance.SyncStructureUtils.GetLabelsToSetInfo().Where(s => s.Item2 == 3);
+            var labeledBars = SimPluginCore.CurrentInstance.SyncStructureUtils.GetLabelsToSetInfo().Where(s => s.Item2 == (int)LabelType.Section_2D);
             var barsWithSection = labeledBars.SelectMany(s => s.Item1).Distinct().ToList();
-            var robotBarsWithSection = SimPluginCore.CurrentInstance.SyncStructureUtils.GetRobotLabelsInfo()[3].SelectMany(s => s.Value.Select(e => e));
+            var robotBarsWithSection = SimPluginCore.CurrentInstance.SyncStructureUtils.GetRobotLabelsInfo()[(int)LabelType.Section_2D].SelectMany(s => s.Value.Select(e => e));
             barsWithSection.AddRange(robotBarsWithSection);
             barsWithSection = barsWithSection.Distinct().ToList();
 
@@ -134,9 +135,9 @@ namespace DynamoSimulation.Util
         private void ValidatePanelThickness()
         {
             // Get all panels with thickness
-            var labeledPanels = SimPluginCore.CurrentInstance.SyncStructureUtils.GetLabelsToSetInfo().Where(s => s.Item2 == 11);
+            var labeledPanels = SimPluginCore.CurrentInstance.SyncStructureUtils.GetLabelsToSetInfo().Where(s => s.Item2 == (int)PanelLabelComponents.PanelThickness);
             var pannelsWithThickness = labeledPanels.SelectMany(s => s.Item1).Distinct().ToList();
-            var robotPannelsWithThickness = SimPluginCore.CurrentInstance.SyncStructureUtils.GetRobotLabelsInfo()[11].SelectMany(s => s.Value.Select(e => e));
+            var robotPannelsWithThickness = SimPluginCore.CurrentInstance.SyncStructureUtils.GetRobotLabelsInfo()[(int)PanelLabelComponents.PanelThickness].SelectMany(s => s.Value.Select(e => e));
             pannelsWithThickness.AddRange(robotPannelsWithThickness);
             pannelsWithThickness = pannelsWithThickness.Distinct().ToList();
 

@@ -188,7 +188,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel
         /// <param name="z2">Second Z coordinate</param>
         internal static bool EqualsPosition(double x1, double y1, double z1, double x2, double y2, double z2)
         {
-            double error = 0.002;
+            double error = SimPluginCore.Epsilion;
             if (Math.Abs(x1 - x2) < error && Math.Abs(y1 - y2) < error && Math.Abs(z1 - z2) < error)
                 return true;
             else

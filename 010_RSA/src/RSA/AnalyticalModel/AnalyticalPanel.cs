@@ -289,7 +289,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel
             {
                 toRet.Add(line.StartPoint);
             }
-            if (lines[0].StartPoint.DistanceTo(lines[lines.Count - 1].EndPoint) > 0.002)
+            if (lines[0].StartPoint.DistanceTo(lines[lines.Count - 1].EndPoint) > SimPluginCore.Epsilion)
             {
                 toRet.Add(lines[lines.Count - 1].EndPoint);
             }
@@ -303,7 +303,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel
         /// <returns> True | False if curve is or not a Line</returns>
         private static bool CheackIfCurveIsLine(Curve cur)
         {
-            if (cur.Length - cur.StartPoint.DistanceTo(cur.EndPoint) < 0.002)
+            if (cur.Length - cur.StartPoint.DistanceTo(cur.EndPoint) < SimPluginCore.Epsilion)
             {
                 return true;
             }
@@ -323,7 +323,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel
             {
                 Curve temp = curve;
                 if (toRet.Count > 0)
-                    if (temp.EndPoint.DistanceTo(toRet[toRet.Count - 1].EndPoint) < 0.002)
+                    if (temp.EndPoint.DistanceTo(toRet[toRet.Count - 1].EndPoint) < SimPluginCore.Epsilion)
                         temp = temp.Reverse();
                 if (CheackIfCurveIsLine(temp))
                     toRet.Add(Line.ByStartPointEndPoint(temp.StartPoint, temp.EndPoint));
@@ -447,9 +447,9 @@ namespace DynamoSimulation.RSA.AnalyticalModel
         public override string ToString()
         {
             string contourList = "";
-            for(int i = 0; i < IContourNodes.Count; i += 5)
+            for(int i = 0; i < IContourNodes.Count; i += SimPluginCore.NumberOfEdgesInLineInPanelToString)
             {
-                for(int j = i; j < i+5; j++)
+                for(int j = i; j < i+SimPluginCore.NumberOfEdgesInLineInPanelToString; j++)
                 {
                     if(j < IContourNodes.Count)
                     {

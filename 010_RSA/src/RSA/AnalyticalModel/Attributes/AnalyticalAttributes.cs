@@ -85,7 +85,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Attributes
         /// <returns name="AnalyticalAttributes">The names of the loaded sections</returns>
         public static List<string> LoadSections(List<string> sectionsToLoad)
         {
-            return AnalyticalAttributes.LoadAttributes(sectionsToLoad, 3);
+            return AnalyticalAttributes.LoadAttributes(sectionsToLoad, (int)LabelType.Section_2D);
         }
     }
 }
