@@ -525,28 +525,28 @@ namespace DynamoSimRSASync.Utils
                         switch (item)
                         {
                             case ISelfWeightLoad selfWeightLoad:
-                                if (!CreateSelfWeight(item as ISelfWeightLoad, log))
+                                if (!CreateSelfWeight(selfWeightLoad, log))
                                 {
                                     Logger.Instance.AddLog(log.Clone() as Log);
                                     isError = true;
                                 }
                                 break;
                             case IUniformSurfaceLoad uniformSurfaceLoad:
-                                if (!CreatePlanarLoad(item as IUniformSurfaceLoad, log))
+                                if (!CreatePlanarLoad(uniformSurfaceLoad, log))
                                 {
                                     Logger.Instance.AddLog(log.Clone() as Log);
                                     isError = true;
                                 }
                                 break;
                             case IUniformMemberLoad uniformMemberLoad:
-                                if (!CreateUniformLoad(item as IUniformMemberLoad, log))
+                                if (!CreateUniformLoad(uniformMemberLoad, log))
                                 {
                                     Logger.Instance.AddLog(log.Clone() as Log);
                                     isError = true;
                                 }
                                 break;
                             case INodalLoad nodalLoad:
-                                if (!CreatePointLoad(item as INodalLoad, log))
+                                if (!CreatePointLoad(nodalLoad, log))
                                 {
                                     Logger.Instance.AddLog(log.Clone() as Log);
                                     isError = true;

@@ -109,7 +109,7 @@ namespace Autodesk.Analytics.Core
                         }
                     }
                     catch (Exception ) { }
-                    tracker.Track(analyticsEvent as AnalyticsEvent, f);
+                    tracker.Track(analyticsEvent, f);
                 }
             }
         }

@@ -91,7 +91,7 @@ namespace Autodesk.Analytics.Events
 
         public virtual void Track()
         {
-            Service.Instance.Track(this as AnalyticsEvent );
+            Service.Instance.Track(this);
         }
 
         protected virtual Enum GetAction()

@@ -29,7 +29,7 @@ namespace Autodesk.DesignScript.Geometry.TSpline
 
         internal static TSplineSurface Wrap(ITSplineSurfaceEntity host, bool persist = true)
         {
-            return Geometry.Wrap(host as IGeometryEntity, persist, null) as TSplineSurface;
+            return Geometry.Wrap(host, persist, null) as TSplineSurface;
         }
 
         internal static TSplineSurface[] Wrap(ITSplineSurfaceEntity[] hosts, bool persist = true)
@@ -1111,7 +1111,7 @@ namespace Autodesk.DesignScript.Geometry.TSpline
             [DefaultArgument("null")] Point newPosition,
             [DefaultArgument("false")] bool keepSubdCreases)
         {
-            IPointEntity pt = newPosition == null ? null : Point.Unwrap(newPosition) as IPointEntity;
+            IPointEntity pt = newPosition == null ? null : Point.Unwrap(newPosition);
             return Wrap(TSplineSurfaceEntity.WeldVertices(TSplineVertex.Unwrap(vertices), pt, keepSubdCreases));
         }
 
