@@ -93,12 +93,10 @@ namespace DynamoSimPluginViewExtension
                 if (packageLoader != null)
                 {
                     LoadPackageParams param = new LoadPackageParams();
-                    var pathManager = viewLoadedParams.ViewStartupParams.PathManager;
-                    param.PathManager = pathManager;
-                    var preferences = viewLoadedParams.ViewStartupParams.Preferences;
-                    param.Preferences = preferences;
-                    var param2 = viewLoadedParams.ViewStartupParams.CustomNodeManager as CustomNodeManager;
-                    packageLoader.LoadCustomNodesAndPackages(param, param2);
+                    param.PathManager = viewLoadedParams.ViewStartupParams.PathManager;
+                    param.Preferences = viewLoadedParams.ViewStartupParams.Preferences;
+                    var customNodeManager = viewLoadedParams.ViewStartupParams.CustomNodeManager as CustomNodeManager;
+                    packageLoader.LoadCustomNodesAndPackages(param, customNodeManager);
                 }
             }));
         }

@@ -43,8 +43,7 @@ namespace Autodesk.Analytics.Events
         /// <param name="tracker">The event tracker used for the registerd event and it's sub events.</param>
         public void Register<Event>(IEventTracker tracker) where Event : IAnalyticsEvent
         {
-            var T = typeof(Event);
-            trackers.Add(T, tracker);
+            trackers.Add(typeof(Event), tracker);
         }
 
         /// <summary>

@@ -205,8 +205,7 @@ namespace DynamoSimulation.RSA
         [MultiReturn(new[] { "analyticalBars", "analyticalNodes", "analyticalPanels", "loadCases", "loads" })]
         public static Dictionary<string, object> Calculate([ArbitraryDimensionArrayImport] List<object> elements)
         {
-            var results = CalculateList(elements);
-            return results;
+            return CalculateList(elements);
         }
 
         /// <summary>
@@ -234,8 +233,7 @@ namespace DynamoSimulation.RSA
             if (directoryPath.Equals(MyDocuments)) directoryPath=Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
             var flatElements = ListUtils.Flatten(elements);
-            var results = CalculateList(flatElements, parameters, true, directoryPath);
-            return results;
+            return CalculateList(flatElements, parameters, true, directoryPath);
         }
 
 

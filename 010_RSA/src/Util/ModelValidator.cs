@@ -153,8 +153,7 @@ namespace DynamoSimulation.Util
 
         public override string ToString()
         {
-            var outputString = new ModelValidatorOutput(Errors);
-            return outputString.ToString();
+            return new ModelValidatorOutput(Errors).ToString();
         }
     }
     internal class ModelValidatorOutput

@@ -496,8 +496,7 @@ namespace DynamoSimulation.Util {
         }
 
         internal bool SyncStructureAndLoads() {
-            bool toReturn = this.SyncModel() && SyncLabels() && SyncLoads() && SimPluginCore.CurrentInstance.SyncInstance.SyncAll();
-            return toReturn;
+            return this.SyncModel() && SyncLabels() && SyncLoads() && SimPluginCore.CurrentInstance.SyncInstance.SyncAll();
         }
 
         internal void SyncIDs() {

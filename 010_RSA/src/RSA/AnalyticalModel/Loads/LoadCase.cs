@@ -86,8 +86,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
         {
             get
             {
-                SimPluginCore instance = SimPluginCore.CurrentInstance; // Creaty dependency with main instance regardless all the load cases are handled there.
-                instance.ToString();
+                SimPluginCore.CurrentInstance.ToString(); // Creaty dependency with main instance regardless all the load cases are handled there.
 
                 return _nextFreeID;
             }
