@@ -392,20 +392,20 @@ namespace DynamoSimRSASync.Utils
 
     public List<string> LoadAttributes(List<string> attributesToLoad, int labelType)
     {
-      List<string> a = new List<string>();
+      List<string> loadedSections = new List<string>();
 
       if (labelType == (int)IRobotLabelType.I_LT_BAR_SECTION)
       {
         foreach (var val in attributesToLoad)
         {
           var section = RSALabels.Create(IRobotLabelType.I_LT_BAR_SECTION, val);
-          IRobotBarSectionData ar = section.Data as IRobotBarSectionData;
-          if (ar != null)
+          IRobotBarSectionData sectionData = section.Data as IRobotBarSectionData;
+          if (sectionData != null)
           {
-            if (ar.LoadFromDBase(val) != 0)
+            if (sectionData.LoadFromDBase(val) != 0)
             {
 
-              a.Add(val);
+              loadedSections.Add(val);
               RSALabels.StoreWithName(section, val);
             }
           }
@@ -413,7 +413,7 @@ namespace DynamoSimRSASync.Utils
 
       }
 
-      return a;
+      return loadedSections;
     }
 
     public bool SyncLabels()
@@ -432,9 +432,9 @@ namespace DynamoSimRSASync.Utils
             }
             else
             {
-              foreach (var init in SyncLabelsDictByString[lab_type][name])
+              foreach (var item in SyncLabelsDictByString[lab_type][name])
               {
-                sucess &= SetLabelInRSA(init.Id, lab_type, name);
+                sucess &= SetLabelInRSA(item.Id, lab_type, name);
               }
             }
           }

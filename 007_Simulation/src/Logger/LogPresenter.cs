@@ -16,8 +16,8 @@ namespace DynamoSimulation.Util.Logger
                     var logger = DynamoSimulation.Util.Logger.Logger.Instance;
                     if (logger.HasLogs())
                     {
-                        var Logger = new DynamoSimUtils.Logger.LoggerView();
-                        Logger.Show();
+                        var loggerView = new DynamoSimUtils.Logger.LoggerView();
+                        loggerView.Show();
                     }
                 }
                 catch (Exception)

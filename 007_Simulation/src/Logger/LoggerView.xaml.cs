@@ -16,9 +16,9 @@ namespace DynamoSimUtils.Logger
     {
         public LoggerView()
         {
-            var view = DynamoSimulation.Util.Logger.Logger.Instance;
+            var logger = DynamoSimulation.Util.Logger.Logger.Instance;
             InitializeComponent();
-            lvLogs.ItemsSource = LoggerViewModel.CreateModel(view);
+            lvLogs.ItemsSource = LoggerViewModel.CreateModel(logger);
         }
 
         private void cell_KeyUp(object sender, System.Windows.Input.KeyEventArgs e)

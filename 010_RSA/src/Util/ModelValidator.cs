@@ -78,10 +78,10 @@ namespace DynamoSimulation.Util
         {
             var loadCases = elements.OfType<ILoadCase>();
             var loads = elements.OfType<IBaseLoadRecord>();
-            var validLoads = loads.Where(s => !loadCases.Contains(s.ILoadCase));
-            if(validLoads.Count() != 0)
+            var loadsWithoutCase = loads.Where(s => !loadCases.Contains(s.ILoadCase));
+            if(loadsWithoutCase.Count() != 0)
             {
-                Errors.Add(new ValidationError { Code = ErrorCode.NoLoadCaseInLoadRecord, ElementIds = validLoads.Select(s=>s.Id).ToList() });
+                Errors.Add(new ValidationError { Code = ErrorCode.NoLoadCaseInLoadRecord, ElementIds = loadsWithoutCase.Select(s=>s.Id).ToList() });
             }
         }
 

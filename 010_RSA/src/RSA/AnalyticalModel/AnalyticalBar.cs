@@ -429,7 +429,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel
             foreach (var bar in BarsList)
                 if (bar.NumberOfRef < 1) toRemove.Add(bar);
 
-            foreach (var node in toRemove) node.Dispose();
+            foreach (var bar in toRemove) bar.Dispose();
 
         }
 

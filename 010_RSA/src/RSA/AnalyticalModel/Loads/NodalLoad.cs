@@ -179,11 +179,11 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             if (ILoadCase.Id != loadCase.Id)
             {
                 ILoadCase.LoadsList.Remove(this);
-                foreach (var node in ILoadCase.LoadsList)
+                foreach (var load in ILoadCase.LoadsList)
                 {
-                    if (node.Id > Id)
+                    if (load.Id > Id)
                     {
-                        node.Id--;
+                        load.Id--;
                     }
                 }
                 ILoadCase = loadCase;
@@ -273,9 +273,9 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
 
         public override string ToString()
         {
-            string analyticalBarsIdString = string.Join(",", IAnalyticalNodes.Select(el => el.Id).ToList());
+            string analyticalNodesIdString = string.Join(",", IAnalyticalNodes.Select(el => el.Id).ToList());
             return string.Format(Properties.Resources.NodalLoadToString,
-                Id, ILoadCase, analyticalBarsIdString, FX, FY, FZ, MX, MY, MZ);
+                Id, ILoadCase, analyticalNodesIdString, FX, FY, FZ, MX, MY, MZ);
         }
 
     }

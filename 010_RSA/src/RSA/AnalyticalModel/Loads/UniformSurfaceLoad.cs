@@ -151,11 +151,11 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             if (ILoadCase.Id != loadCase.Id)
             {
                 ILoadCase.LoadsList.Remove(this);
-                foreach (var node in ILoadCase.LoadsList)
+                foreach (var load in ILoadCase.LoadsList)
                 {
-                    if (node.Id > Id)
+                    if (load.Id > Id)
                     {
-                        node.Id--;
+                        load.Id--;
                     }
                 }
                 ILoadCase = loadCase;
@@ -241,9 +241,9 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
 
         public override string ToString()
         {
-            string analyticalBarsIdString = string.Join(",", IAnalyticalPanels.Select(el => el.Id).ToList());
+            string analyticalPanelsIdString = string.Join(",", IAnalyticalPanels.Select(el => el.Id).ToList());
             return string.Format(Properties.Resources.UniformSurfaceLoadToString,
-                Id, ILoadCase, analyticalBarsIdString, FX, FY, FZ, CoordinateSystem);
+                Id, ILoadCase, analyticalPanelsIdString, FX, FY, FZ, CoordinateSystem);
         }
     }
 }
