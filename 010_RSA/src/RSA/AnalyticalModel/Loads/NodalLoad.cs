@@ -104,7 +104,6 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             ILoadCase = item.ILoadCase;
             IAnalyticalNodes = item.IAnalyticalNodes.OfType<IAnalyticalNode>().ToList();
             Values = item.Values;
-            ILoadCase.LoadsList.Add(this);
         }
 
         /// <summary>
@@ -153,9 +152,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
                     }
                     else
                     {
-                        NodalLoad removedLoad = new NodalLoad(nodalLoad);
-                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(removedLoad);
-                        removedLoad.ILoadCase.LoadsList.Remove(removedLoad);
+                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(new NodalLoad(nodalLoad));
 
                         nodalLoad.Update(analyticalNodes, loadCase, values);
 

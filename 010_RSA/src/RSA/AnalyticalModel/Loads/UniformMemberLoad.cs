@@ -83,8 +83,6 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
             ILoadCase = item.ILoadCase;
             IAnalyticalBars = item.IAnalyticalBars.OfType<DynamoSimInterfaces.Model.AnalyticalObjects.IAnalyticalBar>().ToList();
             Values = item.Values;
-
-            ILoadCase.LoadsList.Add(this);
         }
 
         private static UniformMemberLoad CreateByRSAUniformLoad(List<AnalyticalBar> analyticalBars, LoadCase loadCase, List<double> values, DynamoSimInterfaces.Model.Loads.LoadCoordinateSystemType coordinateSystem)
@@ -118,9 +116,7 @@ namespace DynamoSimulation.RSA.AnalyticalModel.Loads
                     }
                     else
                     {
-                        var removedLoad = new UniformMemberLoad(uniformMemberLoad);
-                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(removedLoad);
-                        removedLoad.ILoadCase.LoadsList.Remove(removedLoad);
+                        SimPluginCore.CurrentInstance.SyncStructureUtils.RemoveLoadAddToSyncQueue(new UniformMemberLoad(uniformMemberLoad));
                         uniformMemberLoad.Update(analyticalBars, loadCase, values, coordinateSystem);
                         SimPluginCore.CurrentInstance.SyncStructureUtils.AddLoadToSyncQueue(uniformMemberLoad);
                     }
